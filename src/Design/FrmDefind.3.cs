@@ -7,7 +7,6 @@ using Core.Dev.ComponentLibrary.Model;
 using Core.Dev.ComponentLibrary.View;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using Core.Dev.ComponentLibrary.Conage;
 using Microsoft.Win32;
 using Core.Dev.ComponentLibrary.Design;
 using Infragistics.Win.UltraWinToolbars;

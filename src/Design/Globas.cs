@@ -17,7 +17,7 @@ namespace Core.Dev.ComponentLibrary.Design
         /// on; a 27th value would get the name '['. Any exception, including a null array or null
         /// element, yields null rather than an empty DataSet.
         /// </summary>
-        public static DataSet ExecSqlOutDs(string sql, object[] BindValues)
+        public static DataSet ExecSqlOutDs(string sql, params object[] BindValues)
         {
             try
             {
@@ -52,7 +52,7 @@ namespace Core.Dev.ComponentLibrary.Design
         /// returns {iRet as int, sRet as string}; failure or any exception returns the single
         /// element {-1}, so callers must check the length.
         /// </summary>
-        public static object[] ExecMyProc(string procName, object[] Args)
+        public static object[] ExecMyProc(string procName, params object[] Args)
         {
             try
             {

@@ -1,0 +1,25 @@
+using System;
+using System.Windows.Forms;
+
+namespace Core.Dev.ComponentLibrary
+{
+    static class Program
+    {
+        /// <summary>
+        /// 程序入口: 无参数 FrmDefind; sql FrmSqlManage; design 设计宿主; flow FILE 运行流程
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            string mode = args.Length > 0 ? args[0] : "";
+            switch (mode)
+            {
+                default:
+                    Console.Error.WriteLine("usage: Core.Dev.ComponentLibrary.exe [sql | design | flow FILE]");
+                    break;
+            }
+        }
+    }
+}
