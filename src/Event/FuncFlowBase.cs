@@ -83,6 +83,7 @@ namespace Core.Dev.ComponentLibrary.Event
         /// <summary>
         /// 我的总体配置
         /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public BaseFuncFlowConfig MyConfig
         {
             get { return _myConfig; }

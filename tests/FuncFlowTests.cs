@@ -1,0 +1,194 @@
+using System;
+using System.CodeDom;
+using System.CodeDom.Compiler;
+using System.ComponentModel.Design;
+using System.ComponentModel.Design.Serialization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Core.Dev.ComponentLibrary.Event;
+using Microsoft.CSharp;
+using Xunit;
+
+namespace Core.Dev.ComponentLibrary.Tests
+{
+    public class FuncFlowTests
+    {
+        // 测试用功能单元程序集：Step 记下自己的 Start，返回 End 的第一个值
+        const string UnitSource = @"using Core.Dev.ComponentLibrary.Event;
+public class Step : FuncUnitBase {
+    public Step() { Caption = ""步骤""; }
+    protected override FuncUnitResult Run() {
+        System.AppDomain.CurrentDomain.SetData(""trail"", System.AppDomain.CurrentDomain.GetData(""trail"") + Start.ToString() + "";"");
+        FuncUnitResult r = new FuncUnitResult(); r.End = End[0]; return r;
+    }
+}
+public class Other { }";
+
+        // Dir\Output\FunctionUnit\Units.dll：设计时从 Dir 找，运行时当前目录为 Dir\Output
+        static readonly string Dir = BuildUnits();
+
+        static string BuildUnits()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "funcflow-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "Output", "FunctionUnit"));
+            CompilerParameters cp = new CompilerParameters(new[] { typeof(FuncUnitBase).Assembly.Location });
+            cp.OutputAssembly = Path.Combine(dir, "Output", "FunctionUnit", "Units.dll");
+            CompilerResults cr = new CSharpCodeProvider().CompileAssemblyFromSource(cp, UnitSource);
+            Assert.Empty(cr.Errors);
+            return dir;
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        static string RunFlow(string config)
+        {
+            MessageBoxes.Clear();
+            AppDomain.CurrentDomain.SetData("trail", "");
+            string cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Path.Combine(Dir, "Output");
+            try { new FuncFlowBase { Config = config }.DoRun(); }
+            finally { Environment.CurrentDirectory = cwd; }
+            return (string)AppDomain.CurrentDomain.GetData("trail");
+        }
+
+        static string WriteFlow(params string[] units)
+        {
+            string path = Path.Combine(Dir, Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(path, "<FuncFlow><Flow ID=\"F\" Caption=\"\" Description=\"\"/><Units>" + string.Concat(units.Select(u =>
+                "<Unit Caption=\"\" Description=\"\" X=\"1\" Y=\"0\" ImageKey=\"2\" AssemblyName=\"Units.dll\" ClassName=\"Step\" " + u + "/>")) + "</Units></FuncFlow>");
+            return path;
+        }
+
+        const string StartUnit = "ID=\"U0001\" Type=\"Start\" Start=\"0\" End=\"0\"";
+        const string EndUnit = "ID=\"U0002\" Type=\"End\" Start=\"100\" End=\"100\"";
+
+        [Fact]
+        public void Designed_flow_with_a_loaded_unit_saves_loads_back_and_runs()
+        {
+            MessageBoxes.Clear();
+            FuncFlowBase flow = new FuncFlowBase();
+            FrmFuncFlowSet frm = new FrmFuncFlowSet(flow);
+            UclFuncUnitPanel panel = Field<UclFuncUnitPanel>(frm, "myUclFuncUnitPanel");
+            Assert.Equal(new[] { EFuncUnitType.Start, EFuncUnitType.End }, panel.myConfig.UnitsConfig.Select(u => u.Type));
+
+            // 添加单元：对话框列出程序集中的 FuncUnitBase 子类，确定后加入面板
+            string listed = null;
+            string cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Dir;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                DlgFuncUnitLoad dlg = Application.OpenForms.OfType<DlgFuncUnitLoad>().FirstOrDefault();
+                if (dlg == null || !dlg.Visible) return;
+                timer.Stop();
+                Field<ListView>(dlg, "myFileList").Items[0].Selected = true;
+                listed = string.Join(",", Field<ListView>(dlg, "myFUList").Items.Cast<ListViewItem>().Select(i => i.Text + "/" + i.SubItems[1].Text));
+                Click(dlg, "btnOK_Click");
+            };
+            timer.Start();
+            try { Click(frm, "btnAdd_Click"); }
+            finally { Environment.CurrentDirectory = cwd; }
+            Assert.Equal("Step/步骤", listed);
+
+            FuncUnitBase unit = panel.myConfig.UnitsConfig[2];
+            Assert.Equal("U0003", unit.ID);
+            Assert.Equal("Units.dll", unit.AssemblyName);
+            unit.Location = new System.Drawing.Point(1, 2);
+            unit.Start = 0;
+            unit.End = new System.Collections.Generic.List<int> { 100 };
+            panel.myConfig.FlowConfig.Description = "说明<&>";
+
+            string path = Path.Combine(Dir, "designed.xml");
+            panel.Save(path);
+            flow.Config = path;
+            FrmFuncFlowSet again = new FrmFuncFlowSet(flow);
+            BaseFuncFlowConfig loaded = Field<UclFuncUnitPanel>(again, "myUclFuncUnitPanel").myConfig;
+            Func<FuncUnitBase, string> text = u => string.Join("|", u.ID, u.Caption, u.Description, u.Start, string.Join("@", u.End),
+                u.Location, u.Type, u.ImageKey, u.AssemblyName, u.ClassName);
+            Assert.Equal(panel.myConfig.UnitsConfig.Select(text), loaded.UnitsConfig.Select(text));
+            Assert.Equal("说明<&>", loaded.FlowConfig.Description);
+            Assert.Equal(panel.myConfig.FlowConfig.ID, loaded.FlowConfig.ID);
+
+            Assert.Equal("0;", RunFlow(path));
+            Assert.Empty(MessageBoxes.Texts);
+        }
+
+        [Fact]
+        public void DoRun_follows_links_until_100_and_reports_broken_flows()
+        {
+            // 单元按 End→Start 的连线执行，而不是按文件中的顺序
+            Assert.Equal("0;2;1;", RunFlow(WriteFlow(StartUnit, "ID=\"U0003\" Type=\"Unit\" Start=\"1\" End=\"100\"",
+                "ID=\"U0004\" Type=\"Unit\" Start=\"0\" End=\"2\"", "ID=\"U0005\" Type=\"Unit\" Start=\"2\" End=\"1\"", EndUnit)));
+            Assert.Empty(MessageBoxes.Texts);
+
+            Assert.Equal("0;", RunFlow(WriteFlow(StartUnit, "ID=\"U0003\" Type=\"Unit\" Start=\"0\" End=\"-1\"", EndUnit)));
+            Assert.Equal(new[] { "流程执行异常！" }, MessageBoxes.Texts);
+
+            Assert.Equal(100, RunFlow(WriteFlow(StartUnit, "ID=\"U0003\" Type=\"Unit\" Start=\"0\" End=\"0\"", EndUnit)).Split(';').Length - 1);
+            Assert.Equal(new[] { "流程执行可能出现错误，请检查！" }, MessageBoxes.Texts);
+
+            RunFlow(WriteFlow("ID=\"U0003\" Type=\"Unit\" Start=\"0\" End=\"100\"", EndUnit));
+            Assert.Equal(new[] { "流程未配置起点！" }, MessageBoxes.Texts);
+            RunFlow(WriteFlow(StartUnit, "ID=\"U0003\" Type=\"Unit\" Start=\"0\" End=\"100\""));
+            Assert.Equal(new[] { "流程未配置终点！" }, MessageBoxes.Texts);
+            RunFlow(Path.Combine(Dir, "none.xml"));
+            Assert.Equal(new[] { "文件不存在！" }, MessageBoxes.Texts);
+        }
+
+        [Fact]
+        public void Deleting_the_selected_unit_keeps_the_end_unit()
+        {
+            MessageBoxes.Clear();
+            FrmFuncFlowSet frm = new FrmFuncFlowSet(new FuncFlowBase());
+            UclFuncUnitPanel panel = Field<UclFuncUnitPanel>(frm, "myUclFuncUnitPanel");
+            panel.AddNewUnit(new FuncUnitBase { Location = new System.Drawing.Point(2, 0) });
+            UclFuncUnit[] ucls = panel.Controls.Cast<UclFuncUnit>().ToArray();
+
+            ucls[2].CurrSelect = true;
+            Click(frm, "btnDelete_Click");
+            Assert.Equal(new[] { "U0001", "U0002" }, panel.myConfig.UnitsConfig.Select(u => u.ID));
+            Assert.Equal(2, panel.Controls.Count);
+
+            ucls[1].CurrSelect = true;
+            Click(frm, "btnDelete_Click");
+            Assert.Equal(new[] { "U0001", "U0002" }, panel.myConfig.UnitsConfig.Select(u => u.ID));
+            Assert.Equal(2, panel.Controls.Count);
+        }
+
+        [Fact]
+        public void CodeDom_serializer_writes_the_Config_assignment()
+        {
+            DesignSurface surface = new DesignSurface();
+            surface.BeginLoad(typeof(Form));
+            IDesignerHost host = (IDesignerHost)surface.GetService(typeof(IDesignerHost));
+            FuncFlowBase flow = (FuncFlowBase)host.CreateComponent(typeof(FuncFlowBase), "funcFlow1");
+            flow.Config = "flow.xml";
+            flow.Caption = "标题";
+
+            DesignerSerializationManager manager = new DesignerSerializationManager(surface);
+            using (manager.CreateSession())
+            {
+                // 设计器加载器的那一份：CodeDom 序列化提供者
+                ((IDesignerSerializationManager)manager).AddSerializationProvider((IDesignerSerializationProvider)Activator.CreateInstance(
+                    typeof(CodeDomSerializer).Assembly.GetType("System.ComponentModel.Design.Serialization.CodeDomSerializationProvider"), true));
+                CodeDomSerializer serializer = (CodeDomSerializer)manager.GetSerializer(typeof(FuncFlowBase), typeof(CodeDomSerializer));
+                CodeStatementCollection statements = (CodeStatementCollection)serializer.Serialize(manager, flow);
+                StringWriter code = new StringWriter();
+                foreach (CodeStatement st in statements)
+                    new CSharpCodeProvider().GenerateCodeFromStatement(st, code, new CodeGeneratorOptions());
+                Assert.Contains("this.funcFlow1.Config = \"flow.xml\";", code.ToString());
+                Assert.Contains("this.funcFlow1.Caption = \"标题\";", code.ToString());
+            }
+        }
+    }
+}
