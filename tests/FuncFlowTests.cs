@@ -1,11 +1,13 @@
 using System;
 using System.CodeDom;
 using System.CodeDom.Compiler;
+using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Drawing.Design;
 using System.Windows.Forms;
 using Core.Dev.ComponentLibrary.Event;
 using Microsoft.CSharp;
@@ -79,7 +81,7 @@ public class Other { }";
             FuncFlowBase flow = new FuncFlowBase();
             FrmFuncFlowSet frm = new FrmFuncFlowSet(flow);
             UclFuncUnitPanel panel = Field<UclFuncUnitPanel>(frm, "myUclFuncUnitPanel");
-            Assert.Equal(new[] { EFuncUnitType.Start, EFuncUnitType.End }, panel.myConfig.UnitsConfig.Select(u => u.Type));
+            Assert.Equal("Start,End", string.Join(",", panel.myConfig.UnitsConfig.Select(u => u.Type)));
 
             // 添加单元：对话框列出程序集中的 FuncUnitBase 子类，确定后加入面板
             string listed = null;
@@ -121,6 +123,44 @@ public class Other { }";
 
             Assert.Equal("0;", RunFlow(path));
             Assert.Empty(MessageBoxes.Texts);
+        }
+
+        [Fact]
+        public void Design_host_Config_editor_opens_the_flow_dialog_and_OK_gives_the_saved_path()
+        {
+            MessageBoxes.Clear();
+            Form host = (Form)typeof(FuncFlowBase).Assembly.GetType("Core.Dev.ComponentLibrary.Program")
+                .GetMethod("DesignHost", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            PropertyGrid grid = host.Controls.OfType<PropertyGrid>().First();
+            FuncFlowBase flow = (FuncFlowBase)grid.SelectedObject;
+            GridItem item = grid.SelectedGridItem;
+            while (item.Parent != null) item = item.Parent;
+            item = item.GridItems.Cast<GridItem>().SelectMany(c => c.GridItems.Cast<GridItem>()).First(i => i.Label == "Config");
+            ITypeDescriptorContext context = (ITypeDescriptorContext)item;
+            UITypeEditor editor = (UITypeEditor)item.PropertyDescriptor.GetEditor(typeof(UITypeEditor));
+
+            string path = Path.Combine(Dir, "host.xml");
+            bool opened = false;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                FrmFuncFlowSet frm = Application.OpenForms.OfType<FrmFuncFlowSet>().FirstOrDefault();
+                if (frm == null || !frm.Visible) return;
+                timer.Stop();
+                opened = true;
+                Field<UclFuncUnitPanel>(frm, "myUclFuncUnitPanel").Save(path);
+                flow.Config = path;
+                frm.DialogResult = DialogResult.OK;
+            };
+            timer.Start();
+            Assert.Equal(path, editor.EditValue(context, (IServiceProvider)context, null));
+            Assert.True(opened);
+            Assert.Equal(path, flow.Config);
+
+            // 没有设计宿主时不打开
+            grid.SelectedObject = new FuncFlowBase { Config = "x" };
+            Assert.Equal("x", editor.EditValue((ITypeDescriptorContext)grid.SelectedGridItem, null, "x"));
+            Assert.Empty(MessageBoxes.Texts.Where(t => t != "保存成功！"));
         }
 
         [Fact]

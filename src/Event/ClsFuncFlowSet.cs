@@ -37,8 +37,8 @@ namespace Core.Dev.ComponentLibrary.Event
         /// <returns>The edited object.</returns>
         public override object EditValue(System.ComponentModel.ITypeDescriptorContext context, IServiceProvider provider, object value)
         {
-            // The original value is always returned; the edit is applied through the property
-            // descriptor instead.
+            // The original value is returned unless OK sets a new Config; the edit is also applied
+            // through the property descriptor.
             object obj = value;
             try
             {
@@ -60,6 +60,7 @@ namespace Core.Dev.ComponentLibrary.Event
                         // Writing Config through the property descriptor lets the designer record
                         // the change.
                         context.PropertyDescriptor.SetValue(context.Instance, inst.Config);
+                        obj = inst.Config;
                     }
                 }
             }

@@ -61,7 +61,7 @@ namespace Core.Dev.ComponentLibrary.Event
             UclFuncUnit uclEnd = new UclFuncUnit();
             //配置结束信息
             uclEnd.myUnitBase = GetEndUnit();
-            uclEnd.BackgroundImage = myImageList.Images[0];
+            uclEnd.BackgroundImage = myImageList.Images[1];
             uclEnd.Location = GetUnitRealLocation(uclEnd.myUnitBase.Location);
             myConfig.UnitsConfig.Add(uclEnd.myUnitBase);
             //加入到流程面板中
