@@ -634,10 +634,47 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridRowEditTemplate : Panel
     {
         public UltraGridRow Row { get; set; }
+
+        /// <summary>Shows the template in a dialog on row: each proxy edits its column's cell, OK writes them to the row.</summary>
+        public DialogResult ShowDialog(UltraGridRow row)
+        {
+            Row = row;
+            List<UltraGridCellProxy> proxies = new List<UltraGridCellProxy>();
+            foreach (Control c in Controls)
+                if (c is UltraGridCellProxy) proxies.Add((UltraGridCellProxy)c);
+            foreach (UltraGridCellProxy p in proxies) p.Text = row.Cells[p.ColumnKey].Text;
+            Control parent = Parent;
+            DockStyle dock = Dock;
+            DialogResult result;
+            using (Form f = new Form())
+            {
+                Button ok = new Button { Text = "确定", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+                Button cancel = new Button { Text = "取消", DialogResult = DialogResult.Cancel, Dock = DockStyle.Bottom };
+                f.ClientSize = new Size(Width, Height + 2 * ok.Height);
+                f.StartPosition = FormStartPosition.CenterParent;
+                f.AcceptButton = ok;
+                f.CancelButton = cancel;
+                Dock = DockStyle.Fill;
+                Visible = true;
+                f.Controls.Add(this);
+                f.Controls.Add(ok);
+                f.Controls.Add(cancel);
+                result = f.ShowDialog();
+                f.Controls.Remove(this);
+            }
+            Visible = false;
+            Dock = dock;
+            if (parent != null) parent.Controls.Add(this);
+            if (result == DialogResult.OK)
+                foreach (UltraGridCellProxy p in proxies) row.Cells[p.ColumnKey].Value = p.Text;
+            return result;
+        }
     }
 
     /// <summary>Shows a cell of the row edit template's row.</summary>
     public class UltraGridCellProxy : TextBox
     {
+        /// <summary>The column of the template's row that this proxy edits.</summary>
+        public string ColumnKey { get; set; }
     }
 }

@@ -22,6 +22,9 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public UltraTabsCollection Tabs { get; private set; }
 
+        /// <summary>Held only: this stand-in shows no shared controls.</summary>
+        public UltraTabSharedControlsPage SharedControlsPage { get; set; }
+
         public event SelectedTabChangedEventHandler SelectedTabChanged;
 
         protected override void OnSelectedIndexChanged(EventArgs e)
@@ -44,6 +47,11 @@ namespace Infragistics.Win.UltraWinTabControl
         private readonly UltraTabControl _owner;
         internal UltraTabsCollection(UltraTabControl owner) { _owner = owner; }
 
+        public void AddRange(UltraTab[] tabs)
+        {
+            foreach (UltraTab t in tabs) Add(t);
+        }
+
         protected override void InsertItem(int index, UltraTab item)
         {
             base.InsertItem(index, item);
@@ -57,6 +65,13 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public UltraTabPageControl TabPage { get; set; }
         internal UltraTabControl Control { get; set; }
+
+        /// <summary>The caption, shown on the tab's page.</summary>
+        public string Text
+        {
+            get { return TabPage == null ? null : TabPage.Text; }
+            set { if (TabPage != null) TabPage.Text = value; }
+        }
 
         /// <summary>The tab's place in Tabs, whether it is shown or not.</summary>
         public int Index { get { return Control == null ? -1 : Control.Tabs.IndexOf(this); } }
