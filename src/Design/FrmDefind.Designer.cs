@@ -747,7 +747,6 @@ namespace Core.Dev.ComponentLibrary.Design
             // 
             // utabMain
             // 
-            this.utabMain.Controls.Add(this.ultraTabSharedControlsPage1);
             this.utabMain.Controls.Add(this.ultraTabPageControl1);
             this.utabMain.Controls.Add(this.ultraTabPageControl2);
             this.utabMain.Controls.Add(this.ultraTabPageControl3);
@@ -842,7 +841,6 @@ namespace Core.Dev.ComponentLibrary.Design
             // 
             // utabClass
             // 
-            this.utabClass.Controls.Add(this.ultraTabSharedControlsPage2);
             this.utabClass.Controls.Add(this.ultraTabPageControl7);
             this.utabClass.Controls.Add(this.ultraTabPageControl8);
             this.utabClass.Dock = System.Windows.Forms.DockStyle.Fill;
