@@ -590,6 +590,7 @@ namespace Core.Dev.ComponentLibrary.Design
             // 
             this.ugSolution.DataMember = "dtSolution";
             this.ugSolution.DataSource = this.dsSolution;
+            this.ugSolution.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
             this.ugSolution.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ugSolution.Location = new System.Drawing.Point(0, 0);
             this.ugSolution.Name = "ugSolution";
@@ -790,6 +791,7 @@ namespace Core.Dev.ComponentLibrary.Design
             // 
             this.ugProject.DataMember = "dtProject";
             this.ugProject.DataSource = this.dsProject;
+            this.ugProject.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
             this.ugProject.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ugProject.Location = new System.Drawing.Point(0, 0);
             this.ugProject.Name = "ugProject";
@@ -818,6 +820,7 @@ namespace Core.Dev.ComponentLibrary.Design
             // 
             this.ugClass.DataMember = "dtClass";
             this.ugClass.DataSource = this.dsClass;
+            this.ugClass.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
             this.ugClass.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ugClass.Location = new System.Drawing.Point(0, 0);
             this.ugClass.Name = "ugClass";
@@ -877,6 +880,7 @@ namespace Core.Dev.ComponentLibrary.Design
             // 
             this.ugFunction.DataMember = "dtFunction";
             this.ugFunction.DataSource = this.dsFunction;
+            this.ugFunction.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
             this.ugFunction.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ugFunction.Location = new System.Drawing.Point(0, 0);
             this.ugFunction.Name = "ugFunction";
@@ -935,6 +939,7 @@ namespace Core.Dev.ComponentLibrary.Design
             // 
             this.ultraGrid2.DataMember = "Table1";
             this.ultraGrid2.DataSource = this.dataSet1;
+            this.ultraGrid2.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
             this.ultraGrid2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ultraGrid2.Location = new System.Drawing.Point(3, 3);
             this.ultraGrid2.Name = "ultraGrid2";
