@@ -16,6 +16,9 @@ namespace Core.Dev.ComponentLibrary
             string mode = args.Length > 0 ? args[0] : "";
             switch (mode)
             {
+                case "sql":
+                    Application.Run(new Config.FrmSqlManage());
+                    break;
                 default:
                     Console.Error.WriteLine("usage: Core.Dev.ComponentLibrary.exe [sql | design | flow FILE]");
                     break;

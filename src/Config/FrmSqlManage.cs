@@ -420,7 +420,7 @@ namespace Core.Dev.ComponentLibrary.Config
                 UltraGridRow ugr = this.ultraGrid1.ActiveRow;
                 if (ugr == null) return;
                 this.txtSid.Text = ugr.Cells["SQLID"].Text;
-                this.cboStype.SelectedItem = ugr.Cells["SQLTYPE"].Text;
+                this.cboStype.SelectedValue = ugr.Cells["SQLTYPE"].Value;
                 this.txtKeyWord.Text = ugr.Cells["SQLKEYWORD"].Text;
                 this.txtDecs.Text = ugr.Cells["SQLDESCRIPTION"].Text;
                 this.txtContent.Text = ugr.Cells["SQLCONTENT"].Text;
@@ -504,7 +504,7 @@ namespace Core.Dev.ComponentLibrary.Config
             UltraTreeNode utn = this.TreeSqlType.SelectedNodes[0];
             FrmEditSqlType fesc = new FrmEditSqlType();
             fesc._DialogType = FrmEditSqlType.DialogType.AddRoot;
-            fesc._SQLTYPEDataTable = this.dataSet1.Tables[1];
+            fesc._SQLTYPEDataTable = this._DtSqlTypeTable;
             DialogResult dsr = fesc.ShowDialog();
             if (dsr != DialogResult.OK)
                 return;
@@ -623,7 +623,7 @@ namespace Core.Dev.ComponentLibrary.Config
             UltraTreeNode utn = this.TreeSqlType.SelectedNodes[0];
             FrmEditSqlType fesc = new FrmEditSqlType();
             fesc._DialogType = FrmEditSqlType.DialogType.AddChild;
-            fesc._SQLTYPEDataTable = this.dataSet1.Tables[1];
+            fesc._SQLTYPEDataTable = this._DtSqlTypeTable;
             fesc._SQLTYPEParent = utn.Text;
             DialogResult dsr = fesc.ShowDialog();
             if (dsr != DialogResult.OK)

@@ -77,13 +77,8 @@ namespace Infragistics.Win.UltraWinTree
             TreeView tv = _node.TreeView;
             if (tv == null) return;
             if (tv.ImageList == null) tv.ImageList = new ImageList();
-            int i = tv.ImageList.Images.IndexOf(image);
-            if (i < 0)
-            {
-                tv.ImageList.Images.Add(image);
-                i = tv.ImageList.Images.Count - 1;
-            }
-            _node.ImageIndex = _node.SelectedImageIndex = i;
+            tv.ImageList.Images.Add(image);
+            _node.ImageIndex = _node.SelectedImageIndex = tv.ImageList.Images.Count - 1;
         }
     }
 
