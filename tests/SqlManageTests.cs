@@ -174,7 +174,7 @@ namespace Core.Dev.ComponentLibrary.Tests
         }
 
         [Fact]
-        public void Delete_asks_first()
+        public void Delete_asks_first_and_Close_closes()
         {
             Seed();
             Tool("Delete", DialogResult.No);
@@ -183,6 +183,8 @@ namespace Core.Dev.ComponentLibrary.Tests
             Assert.Equal(0, Count("SQLID = 'S1'"));
             Assert.Equal(1, Grid.Rows.Count);
             Assert.Equal("S2", Grid.Rows[0].Cells["SQLID"].Text);
+            Tool("Close");
+            Assert.False(frm.Visible);
         }
 
         [Fact]
