@@ -19,6 +19,9 @@ namespace Core.Dev.ComponentLibrary
                 case "":
                     Application.Run(new Design.FrmDefind());
                     break;
+                case "sql":
+                    Application.Run(new Config.FrmSqlManage());
+                    break;
                 default:
                     Console.Error.WriteLine("usage: Core.Dev.ComponentLibrary.exe [sql | design | flow FILE]");
                     break;
