@@ -19,6 +19,12 @@ namespace Core.Dev.ComponentLibrary
             string mode = args.Length > 0 ? args[0] : "";
             switch (mode)
             {
+                case "":
+                    Application.Run(new Design.FrmDefind());
+                    break;
+                case "sql":
+                    Application.Run(new Config.FrmSqlManage());
+                    break;
                 case "design":
                     Application.Run(DesignHost());
                     break;
