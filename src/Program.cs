@@ -53,6 +53,12 @@ namespace Core.Dev.ComponentLibrary
             grid.SelectedObject = flow;
             // Mono 的 PropertyGrid 只从组件的 Site 取服务：把表格自带的编辑器服务（其内部的 PropertyGridView）加到宿主上
             host.AddService(typeof(IWindowsFormsEditorService), grid.Controls[0].Controls[0]);
+            // 编辑控件：在设计面上选中后 PropertyGrid 编辑其属性（Items 的"..."打开数据项编辑器）；选中窗体空白处回到 FuncFlowBase
+            Control cb = (Control)host.CreateComponent(typeof(View.E_ComboBox)), dtp = (Control)host.CreateComponent(typeof(View.Q_DateTimePicker));
+            dtp.Top = 40;
+            ((Form)host.RootComponent).Controls.AddRange(new Control[] { cb, dtp });
+            ISelectionService sel = (ISelectionService)host.GetService(typeof(ISelectionService));
+            sel.SelectionChanged += delegate { grid.SelectedObject = sel.PrimarySelection == host.RootComponent ? flow : sel.PrimarySelection; };
             Control view = (Control)surface.View;
             view.Dock = DockStyle.Fill;
 
