@@ -115,6 +115,7 @@ namespace Core.Dev.ComponentLibrary.Tests
                 Assert.Equal(2, t.Rows.Count);
                 Assert.Equal(new object[] { "C01", "甲", "甲E", "C", 1, "C" }, t.Rows[0].ItemArray);
                 Assert.Equal("C02", t.Rows[1]["MID"]);
+                Assert.Equal(2, ((DataGridView)Get<UltraGrid>(f, "ugSolution")).Rows.Count);
 
                 Click(f, "btnRefresh");
                 UltraGrid ug = Get<UltraGrid>(f, "ugSolution");

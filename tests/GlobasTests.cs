@@ -12,10 +12,11 @@ namespace Core.Dev.ComponentLibrary.Tests
         {
             DBManager.ExecuteNonQuery("DELETE FROM CORE_APP_SQLDIR WHERE ID IN ('G1','G2')");
             Assert.Equal(1, DBManager.ExecuteNonQuery("INSERT INTO CORE_APP_SQLDIR (ID,CONTENT,REMARK) VALUES ('G1','甲','x')"));
-            DBManager.ExecuteNonQuery("INSERT INTO CORE_APP_SQLDIR (ID,CONTENT,REMARK) VALUES ('G2','乙','y')");
+            DBManager.ExecuteNonQuery(@"INSERT INTO CORE_APP_SQLDIR (ID,CONTENT,REMARK) VALUES ('G2','乙','C:\temp')");
 
-            DataSet ds = Globas.ExecSqlOutDs("SELECT CONTENT FROM CORE_APP_SQLDIR WHERE ID=:A AND REMARK=:B", "G2", "y");
-            Assert.Equal("乙", ds.Tables[0].Rows[0][0]);
+            // a backslash stays as typed, in the text and in a bound value
+            DataSet ds = Globas.ExecSqlOutDs("SELECT CONTENT, REMARK FROM CORE_APP_SQLDIR WHERE ID=:A AND REMARK=:B", "G2", @"C:\temp");
+            Assert.Equal(new object[] { "乙", @"C:\temp" }, ds.Tables[0].Rows[0].ItemArray);
             Assert.Equal(2, Globas.ExecSqlOutDs("SELECT * FROM CORE_APP_SQLDIR WHERE ID LIKE 'G%'").Tables[0].Rows.Count);
             Assert.Null(Globas.ExecSqlOutDs("SELECT * FROM NO_SUCH_TABLE"));
         }

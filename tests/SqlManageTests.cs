@@ -138,11 +138,13 @@ namespace Core.Dev.ComponentLibrary.Tests
             F<TextBox>("txtSid").Text = "S9";
             F<TextBox>("txtKeyWord").Text = "kw";
             F<TextBox>("txtDecs").Text = "描述";
-            F<RichTextBox>("txtContent").Text = "select 'x' from dual";
+            F<RichTextBox>("txtContent").Text = @"select replace(p,'\','/') from t where dept = :dept";
             Tool("Add");
             Assert.Equal("SQL添加成功！", MessageBoxes.Texts[MessageBoxes.Texts.Count - 1]);
-            Assert.Equal(1, Count("SQLID = 'S9' AND SQLTYPE = '1' AND SQLCONTENT = 'select ''x'' from dual'"));
-            Assert.Equal(1, Grid.Rows.Count);
+            Assert.Equal(1, Count("SQLID = 'S9' AND SQLTYPE = '1'"));
+            Assert.Equal(@"select replace(p,'\','/') from t where dept = :dept",
+                DBManager.ExecuteQuery("SELECT SQLCONTENT FROM CORE_APP_SQLMANAGER").Tables[0].Rows[0][0]);
+            Assert.Equal(1, ((DataGridView)Grid).Rows.Count);
             Assert.Equal("S9", Grid.ActiveRow.Cells["SQLID"].Text);
 
             Tool("Add");
@@ -171,6 +173,23 @@ namespace Core.Dev.ComponentLibrary.Tests
             Assert.Equal("数据修改成功！", MessageBoxes.Texts[MessageBoxes.Texts.Count - 1]);
             Assert.Equal(1, Count("SQLID = 'S1' AND SQLTYPE = '1' AND SQLDESCRIPTION = '新描述'"));
             Assert.Equal("新描述", Grid.ActiveRow.Cells["SQLDESCRIPTION"].Text);
+
+            // double-clicking the row shows it as it is now
+            FrmEditSqlState shown = null;
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is FrmEditSqlState && f.Visible) { t.Stop(); shown = (FrmEditSqlState)f; f.Close(); return; }
+            };
+            t.Start();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Grid, new object[] { EventArgs.Empty });
+            t.Dispose();
+            Assert.Equal("S1", Get<TextBox>(shown, "txtSid").Text);
+            Assert.Equal("SQL配置管理", Get<TextBox>(shown, "txtStype").Text);
+            Assert.Equal("新描述", Get<TextBox>(shown, "txtDecs").Text);
+            Assert.Equal("select a", Get<RichTextBox>(shown, "txtContent").Text);
+            shown.Dispose();
         }
 
         [Fact]
@@ -265,13 +284,21 @@ namespace Core.Dev.ComponentLibrary.Tests
         }
 
         [Fact]
-        public void Filter_row_group_box_and_double_click()
+        public void Filter_row_matches_shown_texts_and_group_box_toggles()
         {
             Seed();
             F<CheckBox>("ckbFilter").Checked = true;
             Control filterRow = Grid.Parent.Controls[Grid.Parent.Controls.Count - 1];
             Assert.True(filterRow.Visible);
             filterRow.Controls[0].Text = "2";
+            Assert.Equal(1, Grid.Rows.Count);
+            filterRow.Controls[0].Text = "";
+            Control type = null;
+            foreach (Control c in filterRow.Controls) if ((string)c.Tag == "SQLTYPE") type = c;
+            type.Text = "1";
+            Assert.Equal(0, Grid.Rows.Count);
+            type.Text = "查";
+            Assert.Equal("S2", Grid.Rows[0].Cells["SQLID"].Text);
             Assert.Equal(1, Grid.Rows.Count);
             F<CheckBox>("ckbFilter").Checked = false;
             Assert.False(filterRow.Visible);
@@ -280,22 +307,6 @@ namespace Core.Dev.ComponentLibrary.Tests
             F<CheckBox>("ckbGroup").Checked = true;
             Assert.True(Grid.Parent.Controls[Grid.Parent.Controls.Count - 1].Visible);
             F<CheckBox>("ckbGroup").Checked = false;
-
-            FrmEditSqlState shown = null;
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f is FrmEditSqlState && f.Visible) { t.Stop(); shown = (FrmEditSqlState)f; f.Close(); return; }
-            };
-            t.Start();
-            Grid.CurrentCell = Grid[0, 1];
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Grid, new object[] { EventArgs.Empty });
-            t.Dispose();
-            Assert.Equal("S2", Get<TextBox>(shown, "txtSid").Text);
-            Assert.Equal("查询", Get<TextBox>(shown, "txtStype").Text);
-            Assert.Equal("select b from t", Get<RichTextBox>(shown, "txtContent").Text);
-            shown.Dispose();
         }
     }
 }

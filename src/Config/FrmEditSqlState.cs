@@ -25,17 +25,13 @@ namespace Core.Dev.ComponentLibrary.Config
         private void FrmEditSqlState_Load(object sender, EventArgs e)
         {
             if (this._ugr == null) return;
-            string strSID = this._ugr.Cells["SQLID"].Text;
-            DataRow[] drs = this._SQLDataTable.Select(string.Format("SQLID='{0}'", strSID.Replace("'", "''")));
-            if (drs.Length == 0) return;
-            DataRow dr = drs[0];
-            this.txtSid.Text = strSID;
+            this.txtSid.Text = this._ugr.Cells["SQLID"].Text;
             // 分类显示名称
-            DataRow[] drt = this._SQLTypeDataTable.Select(string.Format("SQLID='{0}'", dr["SQLTYPE"].ToString().Replace("'", "''")));
-            this.txtStype.Text = drt.Length > 0 ? drt[0]["SQLTYPE"].ToString() : dr["SQLTYPE"].ToString();
-            this.txtKeyWord.Text = dr["SQLKEYWORD"].ToString();
-            this.txtDecs.Text = dr["SQLDESCRIPTION"].ToString();
-            this.txtContent.Text = dr["SQLCONTENT"].ToString();
+            DataRow[] drt = this._SQLTypeDataTable.Select(string.Format("SQLID='{0}'", Convert.ToString(this._ugr.Cells["SQLTYPE"].Value).Replace("'", "''")));
+            this.txtStype.Text = drt.Length > 0 ? drt[0]["SQLTYPE"].ToString() : this._ugr.Cells["SQLTYPE"].Text;
+            this.txtKeyWord.Text = this._ugr.Cells["SQLKEYWORD"].Text;
+            this.txtDecs.Text = this._ugr.Cells["SQLDESCRIPTION"].Text;
+            this.txtContent.Text = this._ugr.Cells["SQLCONTENT"].Text;
         }
 
         private void btnClose_Click(object sender, EventArgs e)

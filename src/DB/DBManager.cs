@@ -74,7 +74,7 @@ namespace Core.Dev.DB
         {
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandType = type;
-            cmd.CommandText = type == CommandType.Text ? Regex.Replace(text, @"(?<![\w:']):(?=[A-Za-z_])", "@") : text;
+            cmd.CommandText = type == CommandType.Text && pars != null ? Regex.Replace(text, @"(?<![\w:']):(?=[A-Za-z_])", "@") : text;
             for (int i = 0; pars != null && i < pars.Length; i++)
             {
                 MySqlParameter p = new MySqlParameter("@" + pars[i].ParameterName, pars[i].Value ?? DBNull.Value);

@@ -249,10 +249,27 @@ namespace Infragistics.Win.UltraWinGrid
             if (View == null) return;
             List<string> parts = new List<string>();
             foreach (Control tb in _filterRow.Controls)
-                if (tb.Text != "")
-                    parts.Add(string.Format("Convert([{0}], 'System.String') LIKE '%{1}%'", tb.Tag,
-                        tb.Text.Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]")));
+                if (tb.Text != "") parts.Add(FilterOf((string)tb.Tag, tb.Text));
             View.RowFilter = string.Join(" AND ", parts.ToArray());
+        }
+
+        /// <summary>The rows whose cell shows the text: a value list's display text, else the value itself.</summary>
+        private string FilterOf(string key, string text)
+        {
+            string field = string.Format("Convert([{0}], 'System.String')", key);
+            string like = string.Format("{0} LIKE '%{1}%'", field,
+                text.Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]"));
+            ValueList vl = _layout.Bands[0].Columns[key].ValueList;
+            if (vl == null || vl.ValueListItems.Count == 0) return like;
+            List<string> all = new List<string>(), shown = new List<string>();
+            foreach (ValueListItem item in vl.ValueListItems)
+            {
+                string value = "'" + Convert.ToString(item.DataValue).Replace("'", "''") + "'";
+                all.Add(value);
+                if ((item.DisplayText ?? "").IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0) shown.Add(value);
+            }
+            string rest = string.Format("({0} NOT IN ({1}) AND {2})", field, string.Join(",", all.ToArray()), like);
+            return shown.Count == 0 ? rest : string.Format("({0} IN ({1}) OR {2})", field, string.Join(",", shown.ToArray()), rest);
         }
     }
 
@@ -458,7 +475,11 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Commits the row's changes to the data source.</summary>
         public void Update()
         {
-            if (_item.IsNew || _item.IsEdit) _item.EndEdit();
+            bool added = _item.IsNew;
+            if (added || _item.IsEdit) _item.EndEdit();
+            // Mono's DataView reports a committed new row as a second ItemAdded; the refresh drops
+            // the extra blank row that the grid shows for it.
+            if (added) _grid.Manager.Refresh();
         }
 
         /// <summary>Deletes the row from the data source (this stand-in never prompts).</summary>
