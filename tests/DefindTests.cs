@@ -196,8 +196,15 @@ namespace Core.Dev.ComponentLibrary.Tests
             }
         }
 
+        /// <summary>Clicks an item of the tree's context menu, as a right click offers it, then opens the 编辑 tab.</summary>
+        private static void Menu(FrmDefind f, string menu, string item)
+        {
+            Get<ContextMenuStrip>(f, menu).Items[item].PerformClick();
+            Get<UltraTabControl>(f, "utabMain").Tabs[3].Selected = true;
+        }
+
         [Fact]
-        public void SrvChoose_takes_a_depth3_function_and_refuses_other_depths()
+        public void Add_child_of_a_class_offers_the_server_method_chooser_which_takes_a_depth3_function()
         {
             using (FrmDefind f = OpenWithSolution())
             {
@@ -205,22 +212,47 @@ namespace Core.Dev.ComponentLibrary.Tests
                     "INSERT INTO PT_DEFIND_MODELS VALUES ('S0101','服务项目','SPrj','S01',2,'S','','d')",
                     "INSERT INTO PT_DEFIND_MODELS VALUES ('S010101','服务类','SCls','S0101',3,'S','','d')",
                     "INSERT INTO PT_DEFIND_FUNS VALUES ('S01010101','取数','GetData','S010101','S','d','')");
+                TreeView tv = Load(f);
+                tv.SelectedNode = tv.Nodes[0].Nodes[0].Nodes[0].Nodes[0];
+                Menu(f, "contextMenuStrip1", "menuAdd");
+                Assert.True(Get<Panel>(f, "panel2").Visible);
+                tv.SelectedNode = tv.Nodes[0].Nodes[0].Nodes[0];
+                Menu(f, "contextMenuStrip1", "menuAdd");
+                Assert.True(Get<Panel>(f, "panel1").Visible);
+                Assert.True(Get<Button>(f, "btnModel").Visible);
+
+                Menu(f, "contextMenuStrip1", "menuAddChild");
+                Assert.True(Get<Panel>(f, "panel2").Visible);
                 OnDialog(d => d is FrmSrvChoose, d =>
                 {
-                    TreeView tv = Get<TreeView>(d, "treeView1");
-                    Assert.Single(tv.Nodes);
-                    tv.SelectedNode = tv.Nodes[0].Nodes[0].Nodes[0];
+                    TreeView srv = Get<TreeView>(d, "treeView1");
+                    Assert.Single(srv.Nodes);
+                    srv.SelectedNode = srv.Nodes[0].Nodes[0].Nodes[0];
                     Click(d, "btnOK");
                     Assert.Equal(DialogResult.None, d.DialogResult);
-                    tv.SelectedNode = tv.SelectedNode.Nodes[0];
+                    srv.SelectedNode = srv.SelectedNode.Nodes[0];
                     Click(d, "btnOK");
                 });
-                // the button sits on the hidden function edit panel
-                Invoke(f, "btnSrvFuns_Click", null, EventArgs.Empty);
+                Click(f, "btnSrvFuns");
                 Assert.Equal(new[] { "请正确选择服务端方法！" }, MessageBoxes.Texts);
                 Assert.Equal("S01010101", Get<TextBox>(f, "txtSrvFunID").Text);
                 Assert.Equal("GetData", Get<TextBox>(f, "txtSrvFunEng").Text);
                 Assert.Equal("取数", Get<TextBox>(f, "txtSrvFunName").Text);
+            }
+        }
+
+        [Fact]
+        public void Tree_menu_exports_the_selected_node()
+        {
+            using (FrmDefind f = OpenWithSolution())
+            {
+                TreeView tv = Load(f);
+                tv.SelectedNode = tv.Nodes[0].Nodes[0];
+                FrmExpDoc shown = null;
+                OnDialog(d => d is FrmExpDoc, d => { shown = (FrmExpDoc)d; d.Close(); });
+                Menu(f, "contextMenuStrip2", "menuExpDoc");
+                Assert.Equal("C0101", shown.sID);
+                Assert.Equal("Prj", shown.sName);
             }
         }
     }

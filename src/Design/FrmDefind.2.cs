@@ -475,6 +475,11 @@ namespace Core.Dev.ComponentLibrary.Design
             tv.SelectedNode.ExpandAll();
             string id = tv.SelectedNode.Name;
             ProjectTreeNodeTag tag = (ProjectTreeNodeTag)tv.SelectedNode.Tag;
+            // The menus and the edit area work on the selected node: its level, its SC code (the
+            // first letter of its ID) and its parent's ID (the SC code at a root).
+            curLvl = tag.LVL;
+            curSC = id.Substring(0, 1);
+            curParentID = tv.SelectedNode.Parent == null ? curSC : tv.SelectedNode.Parent.Name;
             SetUltraGroupBoxTag(tv.SelectedNode);
             // LVL 1 lists its projects, LVL 2 lists its classes, LVL 3 lists its functions, and
             // LVL 4 lists the functions of its parent class.

@@ -736,6 +736,7 @@ namespace Core.Dev.ComponentLibrary.Design
             this.menuExpDoc.Name = "menuExpDoc";
             this.menuExpDoc.Size = new System.Drawing.Size(136, 22);
             this.menuExpDoc.Text = "导出文档";
+            this.menuExpDoc.Click += new System.EventHandler(this.btnExport_Click);
             // 
             // ugbShow
             // 

@@ -517,11 +517,12 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridColumn Column { get; private set; }
 
-        /// <summary>The field's value (null for a database null).</summary>
+        /// <summary>The field's value (null for a database null, or for an unbound column that the data source lacks).</summary>
         public object Value
         {
             get
             {
+                if (!_row.Item.Row.Table.Columns.Contains(Column.Key)) return null;
                 object v = _row.Item[Column.Key];
                 return v == DBNull.Value ? null : v;
             }
