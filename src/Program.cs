@@ -29,7 +29,7 @@ namespace Core.Dev.ComponentLibrary
                     Application.Run(DesignHost());
                     break;
                 case "flow":
-                    new FuncFlowBase { Config = args[1] }.DoRun();
+                    new FuncFlowBase { Config = args.Length > 1 ? args[1] : "" }.DoRun();
                     break;
                 default:
                     Console.Error.WriteLine("usage: Core.Dev.ComponentLibrary.exe [sql | design | flow FILE]");

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using Core.Dev.ComponentLibrary.View;
+using Infragistics.Win.UltraWinEditors;
 using Xunit;
 
 namespace Core.Dev.ComponentLibrary.Tests
@@ -110,13 +111,19 @@ namespace Core.Dev.ComponentLibrary.Tests
             box.Checked = true;
             Assert.True(q.EditorEnable);
 
-            q.BindField = "NAME";
-            q.EditorText = "O'Brien";
-            Assert.Equal(" and NAME='O''Brien'", q.StrSQL);
-
             q.EditorValue = new DateTime(2020, 1, 2);
             q.EditorValue = null;
             Assert.Equal(new DateTime(2020, 1, 2), q.DateTime);
+
+            // a date picked in the shown editor is the condition's value
+            using (Form form = new Form())
+            {
+                form.Controls.Add(q);
+                form.Show();
+                q.BindField = "DAY";
+                q.Controls.OfType<UltraDateTimeEditor>().Single().Value = new DateTime(2021, 3, 4);
+                Assert.Equal(" and DAY='2021-03-04'", q.StrSQL);
+            }
         }
 
         class DesignHost : ITypeDescriptorContext, IWindowsFormsEditorService

@@ -183,6 +183,12 @@ public class Other { }";
             Assert.Equal(new[] { "流程未配置终点！" }, MessageBoxes.Texts);
             RunFlow(Path.Combine(Dir, "none.xml"));
             Assert.Equal(new[] { "文件不存在！" }, MessageBoxes.Texts);
+
+            // `flow` started without FILE
+            MessageBoxes.Clear();
+            typeof(FuncFlowBase).Assembly.GetType("Core.Dev.ComponentLibrary.Program")
+                .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new[] { "flow" } });
+            Assert.Equal(new[] { "请先配置流程的Config属性！" }, MessageBoxes.Texts);
         }
 
         [Fact]
@@ -203,6 +209,29 @@ public class Other { }";
             Click(frm, "btnDelete_Click");
             Assert.Equal(new[] { "U0001", "U0002" }, panel.myConfig.UnitsConfig.Select(u => u.ID));
             Assert.Equal(2, panel.Controls.Count);
+        }
+
+        [Fact]
+        public void A_pressed_unit_shows_in_the_property_grid_with_its_editor_button_inside()
+        {
+            using (FrmFuncFlowSet frm = new FrmFuncFlowSet(new FuncFlowBase()))
+            {
+                frm.Show();
+                UclFuncUnit end = Field<UclFuncUnitPanel>(frm, "myUclFuncUnitPanel").Controls.Cast<UclFuncUnit>().Last();
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(end, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) });
+                PropertyGrid grid = frm.myPropertyGrid;
+                Assert.Equal(EFuncUnitType.End, ((FuncUnitBase)grid.SelectedObject).Type);
+                GridItem root = grid.SelectedGridItem;
+                while (root.Parent != null) root = root.Parent;
+                grid.SelectedGridItem = root.GridItems[0].GridItems["End"];
+                Application.DoEvents();
+
+                Func<Control, System.Collections.Generic.IEnumerable<Control>> all = null;
+                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                Button more = all(grid).OfType<Button>().Single(b => b.Visible);
+                Assert.True(grid.ClientRectangle.Contains(grid.RectangleToClient(more.RectangleToScreen(more.ClientRectangle))));
+            }
         }
 
         [Fact]

@@ -56,9 +56,8 @@ namespace Core.Dev.ComponentLibrary.View
             get
             {
                 // Rebuilt on every read, so any value given to the setter is discarded. The
-                // leading " and " lets it be appended to an existing WHERE clause. Single quotes
-                // in EditorText are doubled, so O'Brien becomes 'O''Brien'. A null EditorText
-                // yields an empty literal ''.
+                // leading " and " lets it be appended to an existing WHERE clause. EditorText is
+                // the date that the editor shows, with single quotes doubled.
                 _strSQL = " and " + BindField + "='" + (EditorText ?? "").Replace("'", "''") + "'";
                 return _strSQL;
             }
@@ -87,18 +86,13 @@ namespace Core.Dev.ComponentLibrary.View
 
         #region 属性-EditorText
         /// <summary>
-        /// Held apart from the date editor; nothing in this class copies the editor's value into
-        /// it, so StrSQL uses only what callers set here.
-        /// </summary>
-        string editorText;
-        /// <summary>
         /// 设置文本框的值
         /// </summary>
         [Category("自定义属性")]
         public string EditorText
         {
-            get { return editorText; }
-            set { editorText = value; }
+            get { return this.ultraDateTimeEditor1.Text; }
+            set { this.ultraDateTimeEditor1.Text = value; }
         }
         #endregion
 
