@@ -36,3 +36,79 @@ CREATE TABLE IF NOT EXISTS CORE_APP_SQLMANAGER (
   SQLKEYWORD VARCHAR(500),
   SQLDESCRIPTION VARCHAR(2000)
 );
+CREATE TABLE IF NOT EXISTS PT_DEFIND_PICS (
+  PIC_ID VARCHAR(50) PRIMARY KEY,
+  PIC LONGBLOB
+);
+
+-- The procedures of the PT_DesignManage package that FrmDefind calls through Globas.ExecMyProc:
+-- the inputs v1..vN in the callers' order, then iRet (1 = done, 0 = sRet holds a message) and sRet.
+DELIMITER //
+-- Name, English name, description, old picture ID, picture bytes, model ID. Bytes are kept under
+-- the old picture ID, or under the model ID when there was none; sRet gives back the picture ID.
+CREATE OR REPLACE PROCEDURE PT_DesignManage.editModel(v1 IN VARCHAR2, v2 IN VARCHAR2, v3 IN VARCHAR2,
+  v4 IN VARCHAR2, v5 IN BLOB, v6 IN VARCHAR2, iRet OUT INT, sRet OUT VARCHAR2) AS
+  n INT;
+BEGIN
+  SELECT COUNT(*) INTO n FROM CORE.PT_DEFIND_MODELS WHERE MID = v6;
+  IF n = 0 THEN
+    iRet := 0; sRet := '节点不存在：' || v6;
+  ELSE
+    sRet := COALESCE(v4, '');
+    IF LENGTH(v5) > 0 THEN
+      IF sRet = '' THEN sRet := v6; END IF;
+      DELETE FROM CORE.PT_DEFIND_PICS WHERE PIC_ID = sRet;
+      INSERT INTO CORE.PT_DEFIND_PICS (PIC_ID, PIC) VALUES (sRet, v5);
+    END IF;
+    UPDATE CORE.PT_DEFIND_MODELS SET NAME_ = v1, ENG_NAME = v2, DESCRIPT = v3, PIC_ID = sRet WHERE MID = v6;
+    iRet := 1;
+  END IF;
+END;
+//
+-- Name, English name, description, server method ID, function ID.
+CREATE OR REPLACE PROCEDURE PT_DesignManage.editFun(v1 IN VARCHAR2, v2 IN VARCHAR2, v3 IN VARCHAR2,
+  v4 IN VARCHAR2, v5 IN VARCHAR2, iRet OUT INT, sRet OUT VARCHAR2) AS
+  n INT;
+BEGIN
+  SELECT COUNT(*) INTO n FROM CORE.PT_DEFIND_FUNS WHERE FID = v5;
+  IF n = 0 THEN
+    iRet := 0; sRet := '方法不存在：' || v5;
+  ELSE
+    UPDATE CORE.PT_DEFIND_FUNS SET NAME_ = v1, ENG_NAME = v2, DESCRIPT = v3, DEMAND_FID = v4 WHERE FID = v5;
+    iRet := 1; sRet := v5;
+  END IF;
+END;
+//
+-- Model ID, SC. Deletes the model, the models below it (by PARENT_ID) and their functions;
+-- sRet names the deleted IDs.
+CREATE OR REPLACE PROCEDURE PT_DesignManage.delModel(v1 IN VARCHAR2, v2 IN VARCHAR2, iRet OUT INT, sRet OUT VARCHAR2) AS
+  sFuns VARCHAR2(4000);
+BEGIN
+  CREATE OR REPLACE TEMPORARY TABLE DEL_MIDS AS
+    WITH RECURSIVE T AS (SELECT MID FROM CORE.PT_DEFIND_MODELS WHERE MID = v1 AND SC = v2
+      UNION SELECT M.MID FROM CORE.PT_DEFIND_MODELS M JOIN T ON M.PARENT_ID = T.MID)
+    SELECT MID FROM T;
+  SELECT GROUP_CONCAT(MID ORDER BY MID) INTO sRet FROM DEL_MIDS;
+  SELECT GROUP_CONCAT(F.FID ORDER BY F.FID) INTO sFuns FROM CORE.PT_DEFIND_FUNS F JOIN DEL_MIDS D ON F.MID = D.MID;
+  IF sRet IS NULL THEN
+    iRet := 0; sRet := '节点不存在：' || v1;
+  ELSE
+    DELETE F FROM CORE.PT_DEFIND_FUNS F JOIN DEL_MIDS D ON F.MID = D.MID;
+    DELETE M FROM CORE.PT_DEFIND_MODELS M JOIN DEL_MIDS D ON M.MID = D.MID;
+    iRet := 1; sRet := CONCAT_WS(',', sRet, sFuns);
+  END IF;
+  DROP TEMPORARY TABLE DEL_MIDS;
+END;
+//
+-- Function ID, SC.
+CREATE OR REPLACE PROCEDURE PT_DesignManage.delFun(v1 IN VARCHAR2, v2 IN VARCHAR2, iRet OUT INT, sRet OUT VARCHAR2) AS
+BEGIN
+  DELETE FROM CORE.PT_DEFIND_FUNS WHERE FID = v1 AND SC = v2;
+  IF SQL%ROWCOUNT = 0 THEN
+    iRet := 0; sRet := '方法不存在：' || v1;
+  ELSE
+    iRet := 1; sRet := v1;
+  END IF;
+END;
+//
+DELIMITER ;

@@ -116,6 +116,8 @@ namespace Core.Dev.ComponentLibrary.Tests
                 Assert.Equal(new object[] { "C01", "甲", "甲E", "C", 1, "C" }, t.Rows[0].ItemArray);
                 Assert.Equal("C02", t.Rows[1]["MID"]);
                 Assert.Equal(2, ((DataGridView)Get<UltraGrid>(f, "ugSolution")).Rows.Count);
+                EditSolution(f, false, "丁");
+                Assert.Equal("丁", Query("SELECT NAME_ FROM PT_DEFIND_MODELS WHERE MID='C02'").Rows[0][0]);
 
                 Click(f, "btnRefresh");
                 UltraGrid ug = Get<UltraGrid>(f, "ugSolution");
@@ -203,15 +205,21 @@ namespace Core.Dev.ComponentLibrary.Tests
             Get<UltraTabControl>(f, "utabMain").Tabs[3].Selected = true;
         }
 
+        /// <summary>Server solution S01 down to its function GetData (S01010101).</summary>
+        private static void SeedServerMethod()
+        {
+            Sql("INSERT INTO PT_DEFIND_MODELS VALUES ('S01','服务','Srv','S',1,'S','','d')",
+                "INSERT INTO PT_DEFIND_MODELS VALUES ('S0101','服务项目','SPrj','S01',2,'S','','d')",
+                "INSERT INTO PT_DEFIND_MODELS VALUES ('S010101','服务类','SCls','S0101',3,'S','','d')",
+                "INSERT INTO PT_DEFIND_FUNS VALUES ('S01010101','取数','GetData','S010101','S','d','')");
+        }
+
         [Fact]
         public void Add_child_of_a_class_offers_the_server_method_chooser_which_takes_a_depth3_function()
         {
             using (FrmDefind f = OpenWithSolution())
             {
-                Sql("INSERT INTO PT_DEFIND_MODELS VALUES ('S01','服务','Srv','S',1,'S','','d')",
-                    "INSERT INTO PT_DEFIND_MODELS VALUES ('S0101','服务项目','SPrj','S01',2,'S','','d')",
-                    "INSERT INTO PT_DEFIND_MODELS VALUES ('S010101','服务类','SCls','S0101',3,'S','','d')",
-                    "INSERT INTO PT_DEFIND_FUNS VALUES ('S01010101','取数','GetData','S010101','S','d','')");
+                SeedServerMethod();
                 TreeView tv = Load(f);
                 tv.SelectedNode = tv.Nodes[0].Nodes[0].Nodes[0].Nodes[0];
                 Menu(f, "contextMenuStrip1", "menuAdd");
@@ -219,7 +227,8 @@ namespace Core.Dev.ComponentLibrary.Tests
                 tv.SelectedNode = tv.Nodes[0].Nodes[0].Nodes[0];
                 Menu(f, "contextMenuStrip1", "menuAdd");
                 Assert.True(Get<Panel>(f, "panel1").Visible);
-                Assert.True(Get<Button>(f, "btnModel").Visible);
+                Button model = Get<Button>(f, "btnModel");
+                Assert.Same(model, model.Parent.GetChildAtPoint(model.Location + new System.Drawing.Size(5, 5)));
 
                 Menu(f, "contextMenuStrip1", "menuAddChild");
                 Assert.True(Get<Panel>(f, "panel2").Visible);
@@ -238,6 +247,65 @@ namespace Core.Dev.ComponentLibrary.Tests
                 Assert.Equal("S01010101", Get<TextBox>(f, "txtSrvFunID").Text);
                 Assert.Equal("GetData", Get<TextBox>(f, "txtSrvFunEng").Text);
                 Assert.Equal("取数", Get<TextBox>(f, "txtSrvFunName").Text);
+            }
+        }
+
+        /// <summary>The 编辑 tab's 保存 and 删除 work on the active row of the 项目 tab's grid.</summary>
+        [Fact]
+        public void Edit_tab_saves_and_deletes_the_active_row_of_the_project_grid()
+        {
+            using (FrmDefind f = OpenWithSolution())
+            {
+                Sql("INSERT INTO PT_DEFIND_MODELS VALUES ('C010102','类2','Cls2','C0101',3,'C','','d')",
+                    "INSERT INTO PT_DEFIND_FUNS VALUES ('C01010201','方法2','Fun2','C010102','C','d','')",
+                    "INSERT INTO PT_DEFIND_FUNS VALUES ('C01010102','方法3','Fun3','C010101','C','d','')");
+                SeedServerMethod();
+                TreeView tv = Load(f);
+                Action<string> Press = button => { Get<UltraTabControl>(f, "utabMain").Tabs[3].Selected = true; Click(f, button); };
+                UltraGrid ug = Get<UltraGrid>(f, "ugProject");
+                tv.SelectedNode = tv.Nodes[0].Nodes[0];
+                Menu(f, "contextMenuStrip1", "menuAddChild");
+                Assert.True(Get<PictureBox>(f, "pictureBox1").Visible);
+                tv.SelectedNode = tv.Nodes[0];
+                Assert.Equal("C0101", ug.Rows[0].Cells["MID"].Text);
+
+                tv.SelectedNode = tv.Nodes[0].Nodes[0];
+                ug.Rows[1].Activated = true;
+                Get<TextBox>(f, "txtDescript_M").Text = "新描述";
+                Press("btnSave");
+                Get<TextBox>(f, "txtName_M").Text = " ";
+                Press("btnSave");
+                Assert.Equal(new object[] { "类2", "新描述" }, Query("SELECT NAME_, DESCRIPT FROM PT_DEFIND_MODELS WHERE MID='C010102'").Rows[0].ItemArray);
+                Assert.Equal("新描述", ug.Rows[1].Cells["DESCRIPT"].Text);
+
+                MessageBoxes.Answer = DialogResult.No;
+                Press("btnDelete");
+                Assert.Equal(2, tv.Nodes[0].Nodes[0].Nodes.Count);
+                MessageBoxes.Answer = DialogResult.Yes;
+                Press("btnDelete");
+                Assert.Equal(new[] { "请输入名称！", "您确定要删除？", "您确定要删除？", "本次操作成功，受影响的节点有：C010102,C01010201" }, MessageBoxes.Texts);
+                Assert.Equal(0, Query("SELECT MID FROM PT_DEFIND_MODELS WHERE MID='C010102' UNION SELECT FID FROM PT_DEFIND_FUNS WHERE MID='C010102'").Rows.Count);
+                Assert.Single(tv.Nodes[0].Nodes[0].Nodes);
+
+                MessageBoxes.Clear();
+                MessageBoxes.Answer = DialogResult.Yes;
+                tv.SelectedNode = tv.Nodes[0].Nodes[0].Nodes[0];
+                Menu(f, "contextMenuStrip1", "menuAddChild");
+                ug.Rows[1].Activated = true;
+                OnDialog(d => d is FrmSrvChoose, d =>
+                {
+                    TreeView srv = Get<TreeView>(d, "treeView1");
+                    srv.SelectedNode = srv.Nodes[0].Nodes[0].Nodes[0].Nodes[0];
+                    Click(d, "btnOK");
+                });
+                Click(f, "btnSrvFuns");
+                Press("btnSave");
+                Assert.Equal("S01010101", Query("SELECT DEMAND_FID FROM PT_DEFIND_FUNS WHERE FID='C01010102'").Rows[0][0]);
+                Assert.Equal("取数", ug.Rows[1].Cells["S_NAME"].Text);
+                Press("btnDelete");
+                Assert.Equal(new[] { "您确定要删除？", "本次操作成功，受影响的节点有：C01010102" }, MessageBoxes.Texts);
+                Assert.Equal(0, Query("SELECT FID FROM PT_DEFIND_FUNS WHERE FID='C01010102'").Rows.Count);
+                Assert.Single(tv.Nodes[0].Nodes[0].Nodes[0].Nodes);
             }
         }
 

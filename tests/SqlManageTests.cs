@@ -227,12 +227,14 @@ namespace Core.Dev.ComponentLibrary.Tests
             Assert.Equal("21", Tree.Nodes[1].Nodes[0].Key);
             Assert.Contains("<Row c1=\"2\" c2=\"报表\" c3=\"\"><Row c1=\"21\" c2=\"日报\" c3=\"\"></Row></Row>", Dir());
 
+            Insert("S5", "21", "select 5", "五");
+            Tool("Query");
             Tree.SelectedNode = Tree.Nodes[1].Nodes[0];
             Menu("editType", null, "月报");
             Assert.Equal("月报", Tree.Nodes[1].Nodes[0].Text);
             Assert.Contains("c1=\"21\" c2=\"月报\"", Dir());
+            Assert.Equal("月报", F<ComboBox>("cboStype").Text);
 
-            Insert("S5", "21", "select 5", "五");
             Tree.SelectedNode = Tree.Nodes[0];
             Tree.SelectedNode = Tree.Nodes[1].Nodes[0];
             Menu("delType");

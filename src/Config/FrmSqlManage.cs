@@ -727,6 +727,9 @@ namespace Core.Dev.ComponentLibrary.Config
                     vli.DisplayText = ood.SQLName;
                 }
             }
+            // Mono's ComboBox drops its selection when the text of its bound row changes, so the
+            // edit area is filled again from the active row.
+            ultraGrid1_AfterRowActivate(this, EventArgs.Empty);
 
 
         }

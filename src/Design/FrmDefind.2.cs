@@ -275,7 +275,12 @@ namespace Core.Dev.ComponentLibrary.Design
                 MessageBox.Show(" 修改失败！");
             }
             else
+            {
+                // A new solution keeps the ID it was inserted with, so a second edit updates it.
+                if (sNextMID != "")
+                    ultraGridRowEditTemplate1.Row.Cells["MID"].Value = sNextMID;
                 ultraGridRowEditTemplate1.Row.Update();
+            }
         }
         
         private void ugSolution_ClickCell(object sender, ClickCellEventArgs e)
@@ -587,7 +592,7 @@ namespace Core.Dev.ComponentLibrary.Design
         private bool loadGridData(string pid)
         {
             string sql = "";
-            if (curLvl == 2)
+            if (curLvl < 3)
             {
                 sql = "select MID, NAME_, ENG_NAME, PARENT_ID, LVL, SC, PIC_ID, DESCRIPT from PT_DEFIND_MODELS where PARENT_ID=:A ORDER BY 1";
             }

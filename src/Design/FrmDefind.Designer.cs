@@ -66,6 +66,8 @@ namespace Core.Dev.ComponentLibrary.Design
             this.lbNameEN = new System.Windows.Forms.Label();
             this.lbNameCN = new System.Windows.Forms.Label();
             this.btnModel = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.Button();
+            this.btnDelete = new System.Windows.Forms.Button();
             this.panel1 = new System.Windows.Forms.Panel();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
@@ -1032,9 +1034,11 @@ namespace Core.Dev.ComponentLibrary.Design
             // 
             // ultraTabPageControl4
             // 
+            this.ultraTabPageControl4.Controls.Add(this.btnModel);
+            this.ultraTabPageControl4.Controls.Add(this.btnSave);
+            this.ultraTabPageControl4.Controls.Add(this.btnDelete);
             this.ultraTabPageControl4.Controls.Add(this.panel2);
             this.ultraTabPageControl4.Controls.Add(this.panel1);
-            this.ultraTabPageControl4.Controls.Add(this.btnModel);
             this.ultraTabPageControl4.Location = new System.Drawing.Point(1, 23);
             this.ultraTabPageControl4.Name = "ultraTabPageControl4";
             this.ultraTabPageControl4.Size = new System.Drawing.Size(830, 714);
@@ -1255,6 +1259,26 @@ namespace Core.Dev.ComponentLibrary.Design
             this.btnModel.Text = "Model";
             this.btnModel.UseVisualStyleBackColor = true;
             this.btnModel.Visible = false;
+            // 
+            // btnSave
+            // 
+            this.btnSave.Location = new System.Drawing.Point(540, 14);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(75, 23);
+            this.btnSave.TabIndex = 3;
+            this.btnSave.Text = "保存";
+            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            // 
+            // btnDelete
+            // 
+            this.btnDelete.Location = new System.Drawing.Point(620, 14);
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Size = new System.Drawing.Size(75, 23);
+            this.btnDelete.TabIndex = 4;
+            this.btnDelete.Text = "删除";
+            this.btnDelete.UseVisualStyleBackColor = true;
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // ultraGridRowEditTemplate1
             // 

@@ -151,6 +151,14 @@ namespace Core.Dev.ComponentLibrary.Design
                 txtSrvFunName.Text = "";
             }
         }
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            doEdit();
+        }
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            doDelete();
+        }
         #endregion
 
         #region node right click menu
@@ -454,7 +462,7 @@ namespace Core.Dev.ComponentLibrary.Design
                 // Picture controls appear only at level 3 under "C", the same case doEdit prompts
                 // about.
                 chkPIC_M.Visible = curLvl == 3 && curSC == "C";
-                pictureBox1.Visible = chkPIC_M.Visible;
+                pictureBox1.Visible = curLvl == 3 && curSC == "C";
 
                 txtName_M.Text = "";
                 txtEngName_M.Text = "";
@@ -516,6 +524,8 @@ namespace Core.Dev.ComponentLibrary.Design
         private System.Windows.Forms.ToolStripMenuItem menuAddChild2;
         private System.Windows.Forms.ToolStripMenuItem menuExpDoc;
         private System.Windows.Forms.Button btnModel;
+        private System.Windows.Forms.Button btnSave;
+        private System.Windows.Forms.Button btnDelete;
         private Infragistics.Win.UltraWinTabControl.UltraTabControl utabMain;
         private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;

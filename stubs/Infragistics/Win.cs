@@ -37,8 +37,16 @@ namespace Infragistics.Win
             DisplayText = displayText;
         }
 
+        private string _displayText;
+        internal ValueListItemsCollection Owner;
+
         public object DataValue { get; set; }
-        public string DisplayText { get; set; }
+        /// <summary>A new text redraws the owners of the collection that holds the item.</summary>
+        public string DisplayText
+        {
+            get { return _displayText; }
+            set { _displayText = value; if (Owner != null) Owner.OnChanged(); }
+        }
 
         public override string ToString()
         {
@@ -58,12 +66,12 @@ namespace Infragistics.Win
             return item;
         }
 
-        protected override void InsertItem(int index, ValueListItem item) { base.InsertItem(index, item); OnChanged(); }
-        protected override void SetItem(int index, ValueListItem item) { base.SetItem(index, item); OnChanged(); }
+        protected override void InsertItem(int index, ValueListItem item) { item.Owner = this; base.InsertItem(index, item); OnChanged(); }
+        protected override void SetItem(int index, ValueListItem item) { item.Owner = this; base.SetItem(index, item); OnChanged(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); OnChanged(); }
         protected override void ClearItems() { base.ClearItems(); OnChanged(); }
 
-        private void OnChanged()
+        internal void OnChanged()
         {
             if (Changed != null) Changed(this, EventArgs.Empty);
         }
