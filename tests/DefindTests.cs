@@ -306,6 +306,32 @@ namespace Core.Dev.ComponentLibrary.Tests
                 Assert.Equal(new[] { "您确定要删除？", "本次操作成功，受影响的节点有：C01010102" }, MessageBoxes.Texts);
                 Assert.Equal(0, Query("SELECT FID FROM PT_DEFIND_FUNS WHERE FID='C01010102'").Rows.Count);
                 Assert.Single(tv.Nodes[0].Nodes[0].Nodes[0].Nodes);
+
+                // The last child's node goes from its own parent, whatever node is selected.
+                MessageBoxes.Clear();
+                MessageBoxes.Answer = DialogResult.Yes;
+                foreach (TreeNode parent in new[] { tv.Nodes[0].Nodes[0].Nodes[0], tv.Nodes[0].Nodes[0], tv.Nodes[0] })
+                {
+                    tv.SelectedNode = parent;
+                    ug.Rows[0].Activated = true;
+                    Press("btnDelete");
+                    Assert.Empty(parent.Nodes);
+                }
+                Assert.Equal("本次操作成功，受影响的节点有：C01010101", MessageBoxes.Texts[1]);
+
+                // Without 显示方法 the tree holds no function node.
+                Sql("INSERT INTO PT_DEFIND_MODELS VALUES ('C0102','项目2','Prj2','C01',2,'C','','d')",
+                    "INSERT INTO PT_DEFIND_MODELS VALUES ('C010201','类3','Cls3','C0102',3,'C','','d')",
+                    "INSERT INTO PT_DEFIND_FUNS VALUES ('C01020101','方法4','Fun4','C010201','C','d','')");
+                Get<ComboBox>(f, "cobTreeDisplayFunc").SelectedIndex = 0;
+                Click(f, "btnLoad");
+                tv.SelectedNode = tv.Nodes[0].Nodes[0].Nodes[0];
+                ug.Rows[0].Activated = true;
+                MessageBoxes.Clear();
+                MessageBoxes.Answer = DialogResult.Yes;
+                Press("btnDelete");
+                Assert.Equal(new[] { "您确定要删除？", "本次操作成功，受影响的节点有：C01020101" }, MessageBoxes.Texts);
+                Assert.Equal(0, Query("SELECT FID FROM PT_DEFIND_FUNS WHERE FID='C01020101'").Rows.Count);
             }
         }
 

@@ -70,7 +70,7 @@ namespace Core.Dev.ComponentLibrary.Design
         private int curLvl = 1;
         /// <summary>
         /// A one-character parent ID is the SC code itself and means the entry sits at the tree
-        /// root; delModel tests Length &gt; 1 for this. For example, "C" is root, and a model ID is
+        /// root. For example, "C" is root, and a model ID is
         /// a real parent node.
         /// </summary>
         private string curParentID = "C";
@@ -257,13 +257,9 @@ namespace Core.Dev.ComponentLibrary.Design
                         tv.SelectedNode = cr.NextNode;
                     else if (cr.Parent != null)
                         tv.SelectedNode = cr.Parent;
-                    // The parent is taken from curParentID, not from the tree node. A
-                    // one-character value means a root node, which is removed by its Name key from
-                    // the top-level collection.
-                    if (curParentID.Length > 1)
-                        findNode(tv.Nodes, curParentID).Nodes.Remove(findNode(tv.Nodes, ID));
-                    else
-                        tv.Nodes[ID].Remove();
+                    // The node is removed from its own parent, or from the top-level collection
+                    // for a root node.
+                    cr.Remove();
                     MessageBox.Show("本次操作成功，受影响的节点有：" + res[1].ToString());
                 }
                 else
@@ -272,7 +268,7 @@ namespace Core.Dev.ComponentLibrary.Design
 
         }
         /// <summary>
-        /// Same status rules as delModel. Functions are always removed through curParentID, and the
+        /// Same status rules as delModel. A function node is only in the tree with 显示方法, and the
         /// selection only falls back to siblings, never to the parent.
         /// </summary>
         private void delFun(string ID, string SC)
@@ -286,11 +282,11 @@ namespace Core.Dev.ComponentLibrary.Design
                     //成功后需要删除树的节点
                     TreeView tv = tvProject;
                     TreeNode cr = findNode(tv.Nodes, ID);
-                    if (cr.PrevNode != null)
+                    if (cr != null && cr.PrevNode != null)
                         tv.SelectedNode = cr.PrevNode;
-                    else if (cr.NextNode != null)
+                    else if (cr != null && cr.NextNode != null)
                         tv.SelectedNode = cr.NextNode;
-                    findNode(tv.Nodes, curParentID).Nodes.Remove(findNode(tv.Nodes, ID));
+                    cr?.Remove();
                     MessageBox.Show("本次操作成功，受影响的节点有：" + res[1].ToString());
                 }
                 else
