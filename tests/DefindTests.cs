@@ -166,6 +166,10 @@ namespace Core.Dev.ComponentLibrary.Tests
                 UltraGrid fun = Get<UltraGrid>(f, "ugFunction");
                 Assert.Equal(1, fun.Rows.Count);
                 Assert.Equal("Fun", fun.Rows[0].Cells["ENG_NAME"].Text);
+                // the 项目 grid lists the class's functions under the function columns
+                UltraGridBand band = Get<UltraGrid>(f, "ugProject").DisplayLayout.Bands[0];
+                Assert.True(band.Columns["MID"].Hidden);
+                Assert.Equal("服务ID", band.Columns["DEMAND_FID"].Header.Caption);
 
                 Get<UltraTabControl>(f, "utabClass").Tabs[1].Selected = true;
                 DataTable fields = Get<DataTable>(f, "dataTable1");
@@ -247,6 +251,12 @@ namespace Core.Dev.ComponentLibrary.Tests
                 Assert.Equal("S01010101", Get<TextBox>(f, "txtSrvFunID").Text);
                 Assert.Equal("GetData", Get<TextBox>(f, "txtSrvFunEng").Text);
                 Assert.Equal("取数", Get<TextBox>(f, "txtSrvFunName").Text);
+
+                // a server method that is gone since is simply not preselected
+                Sql("DELETE FROM PT_DEFIND_FUNS WHERE FID='S01010101'");
+                OnDialog(d => d is FrmSrvChoose, d => Click(d, "btnCancel"));
+                Click(f, "btnSrvFuns");
+                Assert.Equal("", Get<TextBox>(f, "txtSrvFunID").Text);
             }
         }
 

@@ -28,7 +28,7 @@ public class Step : FuncUnitBase {
 }
 public class Other { }";
 
-        // Dir\Output\FunctionUnit\Units.dll：设计时从 Dir 找，运行时当前目录为 Dir\Output
+        // Dir\Output\FunctionUnit\Units.dll：设计时从 Dir 找；运行时不论当前目录，从程序目录下的 FunctionUnit 找
         static readonly string Dir = BuildUnits();
 
         static string BuildUnits()
@@ -39,6 +39,8 @@ public class Other { }";
             cp.OutputAssembly = Path.Combine(dir, "Output", "FunctionUnit", "Units.dll");
             CompilerResults cr = new CSharpCodeProvider().CompileAssemblyFromSource(cp, UnitSource);
             Assert.Empty(cr.Errors);
+            Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FunctionUnit"));
+            File.Copy(cp.OutputAssembly, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FunctionUnit", "Units.dll"), true);
             return dir;
         }
 
@@ -57,7 +59,7 @@ public class Other { }";
             MessageBoxes.Clear();
             AppDomain.CurrentDomain.SetData("trail", "");
             string cwd = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = Path.Combine(Dir, "Output");
+            Environment.CurrentDirectory = Dir;
             try { new FuncFlowBase { Config = config }.DoRun(); }
             finally { Environment.CurrentDirectory = cwd; }
             return (string)AppDomain.CurrentDomain.GetData("trail");
@@ -209,6 +211,14 @@ public class Other { }";
             Click(frm, "btnDelete_Click");
             Assert.Equal(new[] { "U0001", "U0002" }, panel.myConfig.UnitsConfig.Select(u => u.ID));
             Assert.Equal(2, panel.Controls.Count);
+
+            // Paint handlers after the panel's own drawing get a usable Graphics
+            bool painted = false;
+            panel.Paint += (s, e) => { e.Graphics.DrawLine(System.Drawing.Pens.Black, 0, 0, 1, 1); painted = true; };
+            using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(10, 10))
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(b))
+                typeof(Control).GetMethod("OnPaint", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { new PaintEventArgs(g, panel.ClientRectangle) });
+            Assert.True(painted);
         }
 
         [Fact]
@@ -216,6 +226,8 @@ public class Other { }";
         {
             using (FrmFuncFlowSet frm = new FrmFuncFlowSet(new FuncFlowBase()))
             {
+                frm.StartPosition = FormStartPosition.Manual;
+                frm.Location = new System.Drawing.Point(400, 300);
                 frm.Show();
                 UclFuncUnit end = Field<UclFuncUnitPanel>(frm, "myUclFuncUnitPanel").Controls.Cast<UclFuncUnit>().Last();
                 typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
@@ -231,6 +243,14 @@ public class Other { }";
                 all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
                 Button more = all(grid).OfType<Button>().Single(b => b.Visible);
                 Assert.True(grid.ClientRectangle.Contains(grid.RectangleToClient(more.RectangleToScreen(more.ClientRectangle))));
+
+                // released left of the panel, the unit stays in its cell
+                MessageBoxes.Clear();
+                Cursor.Position = end.Parent.PointToScreen(new System.Drawing.Point(-200, 150));
+                typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(end, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) });
+                Assert.Equal(new[] { "超出范围！" }, MessageBoxes.Texts);
+                Assert.Equal(new System.Drawing.Point(1, 1), end.myUnitBase.Location);
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Core.Dev.ComponentLibrary.Config;
@@ -173,6 +174,11 @@ namespace Core.Dev.ComponentLibrary.Tests
             Assert.Equal("数据修改成功！", MessageBoxes.Texts[MessageBoxes.Texts.Count - 1]);
             Assert.Equal(1, Count("SQLID = 'S1' AND SQLTYPE = '1' AND SQLDESCRIPTION = '新描述'"));
             Assert.Equal("新描述", Grid.ActiveRow.Cells["SQLDESCRIPTION"].Text);
+            // the edit area takes the category of the row activated
+            Grid.CurrentCell = Grid[0, 1];
+            Tool("Update");
+            Assert.Equal(1, Count("SQLID = 'S2' AND SQLTYPE = '11'"));
+            Grid.CurrentCell = Grid[0, 0];
 
             // double-clicking the row shows it as it is now
             FrmEditSqlState shown = null;
@@ -226,9 +232,12 @@ namespace Core.Dev.ComponentLibrary.Tests
             Menu("addnextType", "21", "日报");
             Assert.Equal("21", Tree.Nodes[1].Nodes[0].Key);
             Assert.Contains("<Row c1=\"2\" c2=\"报表\" c3=\"\"><Row c1=\"21\" c2=\"日报\" c3=\"\"></Row></Row>", Dir());
+            Tree.SelectedNode = Tree.Nodes[0];
+            Menu("addType", "3", "<甲&\"乙'>");
 
             Insert("S5", "21", "select 5", "五");
             Tool("Query");
+            Assert.Equal("<甲&\"乙'>", Tree.Nodes[2].Text);
             Tree.SelectedNode = Tree.Nodes[1].Nodes[0];
             Menu("editType", null, "月报");
             Assert.Equal("月报", Tree.Nodes[1].Nodes[0].Text);
@@ -239,14 +248,25 @@ namespace Core.Dev.ComponentLibrary.Tests
             Tree.SelectedNode = Tree.Nodes[1].Nodes[0];
             Menu("delType");
             Assert.Contains("有SQL语句属于该分类，不能删除！", MessageBoxes.Texts);
+            // the statement of 21 also keeps its parent 2
+            MessageBoxes.Clear();
+            Tree.SelectedNode = Tree.Nodes[1];
+            Menu("delType");
+            Assert.Contains("有SQL语句属于该分类，不能删除！", MessageBoxes.Texts);
             Assert.Contains("c1=\"21\"", Dir());
 
             DBManager.ExecuteNonQuery("DELETE FROM CORE_APP_SQLMANAGER");
             Tool("Query");
             Tree.SelectedNode = Tree.Nodes[1];
             Menu("delType");
-            Assert.Equal(1, Tree.Nodes.Count);
+            Assert.Equal(2, Tree.Nodes.Count);
             Assert.DoesNotContain("c1=\"2", Dir());
+            // 2 and its child 21 are no longer offered; another category deletes after it
+            Tree.SelectedNode = Tree.Nodes[1];
+            Menu("delType");
+            Assert.Equal(new[] { "1" }, F<Infragistics.Win.ValueList>("_VLSQLTYPE").ValueListItems.Select(v => v.DataValue));
+            Assert.Equal(1, F<DataTable>("_DtSqlTypeTable").Rows.Count);
+            Assert.Equal(1, Tree.Nodes.Count);
         }
 
         [Fact]

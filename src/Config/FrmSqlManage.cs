@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Xml;
+using System.Security;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
@@ -406,6 +407,8 @@ namespace Core.Dev.ComponentLibrary.Config
             // Passing false deletes the grid row without the grid's own confirmation, because the
             // user already confirmed above.
             ugr.Delete(false);
+            foreach (DataRow drp in this._DtSqlTable.Select(string.Format("SQLID='{0}'", EscapeSqlValue(strSId))))
+                this._DtSqlTable.Rows.Remove(drp);
             MessageBox.Show("数据删除成功！");
         }
 
@@ -537,7 +540,8 @@ namespace Core.Dev.ComponentLibrary.Config
         /// </summary>
         private void AddCommon(STRUCT_CD01_SQLTYPE ood)
         {
-            // The stored XML is rewritten in full every time, never patched.
+            // The stored XML is rewritten in full every time, never patched. A node that was not
+            // saved leaves the tree again.
             string strXML = SaveXmlTreeToString();
             string strSQL = "UPDATE CORE_APP_SQLDIR SET CONTENT = '" + EscapeSqlValue(strXML) + "' WHERE ID = '1'";
             int tempRecord = 0;
@@ -547,11 +551,13 @@ namespace Core.Dev.ComponentLibrary.Config
             }
             catch (Exception ex)
             {
+                this.TreeSqlType.GetNodeByKey(ood.SQLID).Remove();
                 MessageBox.Show(ex.Message);
                 return;
             }
             if (tempRecord == 0)
             {
+                this.TreeSqlType.GetNodeByKey(ood.SQLID).Remove();
                 MessageBox.Show("提交失败！");
                 return;
             }
@@ -763,8 +769,8 @@ namespace Core.Dev.ComponentLibrary.Config
                 // Every node's Tag must be a STRUCT_CD01_SQLTYPE. LoadXmlSqlTypeTable, DoAddRoot,
                 // DoAddChild and DoEditSType all set it.
                 STRUCT_CD01_SQLTYPE tempSSUI = utn.Tag as STRUCT_CD01_SQLTYPE;
-                strXML += string.Format("<Row c1=\"{0}\" c2=\"{1}\" c3=\"{2}\">", tempSSUI.SQLID,
-                    tempSSUI.SQLName, tempSSUI.SQLRemark);
+                strXML += string.Format("<Row c1=\"{0}\" c2=\"{1}\" c3=\"{2}\">", SecurityElement.Escape(tempSSUI.SQLID),
+                    SecurityElement.Escape(tempSSUI.SQLName), SecurityElement.Escape(tempSSUI.SQLRemark));
                 if (utn.Nodes.Count > 0)
                 {
                     DescSaveXmlTreeToString(utn, ref strXML);
@@ -783,8 +789,8 @@ namespace Core.Dev.ComponentLibrary.Config
             foreach (UltraTreeNode utn in putn.Nodes)
             {
                 STRUCT_CD01_SQLTYPE tempSSUI = utn.Tag as STRUCT_CD01_SQLTYPE;
-                strXML += string.Format("<Row c1=\"{0}\" c2=\"{1}\" c3=\"{2}\">", tempSSUI.SQLID,
-                    tempSSUI.SQLName, tempSSUI.SQLRemark);
+                strXML += string.Format("<Row c1=\"{0}\" c2=\"{1}\" c3=\"{2}\">", SecurityElement.Escape(tempSSUI.SQLID),
+                    SecurityElement.Escape(tempSSUI.SQLName), SecurityElement.Escape(tempSSUI.SQLRemark));
                 if (utn.Nodes.Count > 0)
                 {
                     DescSaveXmlTreeToString(utn, ref strXML);
@@ -821,11 +827,13 @@ namespace Core.Dev.ComponentLibrary.Config
                 if (MessageBox.Show(string.Format("是否确认删除类型[{0}]？", utn.Text), "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.No)
                     return;
             }
-            // Only statements whose type equals the selected key are checked, using the cached
-            // full list.
+            // Statements of the selected category and of every category below it are checked,
+            // using the cached full list.
             foreach (DataRow drp in this._DtSqlTable.Rows)
             {
-                if (drp["SQLTYPE"].ToString() == utn.Key)
+                UltraTreeNode owner = this.TreeSqlType.GetNodeByKey(drp["SQLTYPE"].ToString());
+                while (owner != null && owner != utn) owner = owner.Parent;
+                if (owner != null)
                 {
                     MessageBox.Show("有SQL语句属于该分类，不能删除！");
                     return;
@@ -859,6 +867,7 @@ namespace Core.Dev.ComponentLibrary.Config
                 if (drp["SQLID"].ToString() == utn.Key)
                 {
                     drp.Delete();
+                    this._DtSqlTypeTable.AcceptChanges();
                     break;
                 }
             }
@@ -874,7 +883,7 @@ namespace Core.Dev.ComponentLibrary.Config
         }
         /// <summary>
         /// Removes a node and its whole subtree post-order, and deletes each removed category's row
-        /// from dataSet1.Tables[1].
+        /// from the flat category table and its item from the value list.
         /// </summary>
         private void DeleteTreeNode(UltraTreeNode putn)
         {
@@ -889,24 +898,26 @@ namespace Core.Dev.ComponentLibrary.Config
                 }
                 else
                 {
-                    foreach (DataRow drp in this.dataSet1.Tables[1].Rows)
+                    foreach (DataRow drp in this._DtSqlTypeTable.Rows)
                     {
                         if (drp["SQLID"].ToString() == utn.Key)
                         {
                             drp.Delete();
-                            this.dataSet1.Tables[1].AcceptChanges();
+                            this._DtSqlTypeTable.AcceptChanges();
+                            this._VLSQLTYPE.ValueListItems.Remove(this._VLSQLTYPE.FindByDataValue(utn.Key));
                             break;
                         }
                     }
                     utn.Remove();
                 }
             }
-            foreach (DataRow drp in this.dataSet1.Tables[1].Rows)
+            foreach (DataRow drp in this._DtSqlTypeTable.Rows)
             {
                 if (drp["SQLID"].ToString() == putn.Key)
                 {
                     drp.Delete();
-                    this.dataSet1.Tables[1].AcceptChanges();
+                    this._DtSqlTypeTable.AcceptChanges();
+                    this._VLSQLTYPE.ValueListItems.Remove(this._VLSQLTYPE.FindByDataValue(putn.Key));
                     break;
                 }
             }

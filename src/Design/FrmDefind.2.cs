@@ -26,9 +26,9 @@ namespace Core.Dev.ComponentLibrary.Design
             // set below matches the current level.
             ugProject.DataSource = null;
             ugProject.DisplayLayout.Bands[0].Columns.ClearUnbound();
-            // Below level 4 the grid takes the model-table columns; otherwise it takes the
-            // function columns, which include the joined service name.
-            if (curLvl < 4)
+            // Below level 3 the grid takes the model-table columns; otherwise it takes the
+            // function columns, which include the joined service name, as loadGridData returns.
+            if (curLvl < 3)
             {
                 ugProject.DisplayLayout.Bands[0].Columns.Add("MID", "ID");    //项目ID
                 ugProject.DisplayLayout.Bands[0].Columns.Add("NAME_", "名称");    //项目名称

@@ -127,6 +127,7 @@ namespace Core.Dev.ComponentLibrary.Design
             fm.ModelData = MyModelData;
             fm.formStruct = MyFormStruct;
             fm.ShowDialog();
+            fm.Dispose();
         }
 
 
@@ -148,6 +149,7 @@ namespace Core.Dev.ComponentLibrary.Design
             fm.sID = node.Name;
             fm.sName = node.Text;
             fm.ShowDialog();
+            fm.Dispose();
         }
 
 

@@ -33,8 +33,8 @@ namespace Core.Dev.ComponentLibrary.Design
             {
                 treeView1.SelectedNode = findNode(treeView1.Nodes, sID);
                 // Expands from the node three levels above the preselected one, which is the root
-                // when that node is at depth 3.
-                treeView1.SelectedNode.Parent.Parent.Parent.ExpandAll();
+                // when that node is at depth 3. An ID not found, or a shallower node, expands nothing.
+                treeView1.SelectedNode?.Parent?.Parent?.Parent?.ExpandAll();
             }
             else if (treeView1.Nodes.Count > 0)
                 treeView1.SelectedNode = treeView1.Nodes[0];

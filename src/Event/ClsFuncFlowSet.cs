@@ -62,6 +62,7 @@ namespace Core.Dev.ComponentLibrary.Event
                         context.PropertyDescriptor.SetValue(context.Instance, inst.Config);
                         obj = inst.Config;
                     }
+                    flowSet.Dispose();
                 }
             }
             catch (Exception e)

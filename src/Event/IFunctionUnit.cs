@@ -116,13 +116,13 @@ namespace Core.Dev.ComponentLibrary.Event
         }
 
         /// <summary>
-        /// The path is built from the current working directory, not the application folder, so it
-        /// changes if the working directory changes.
+        /// The assembly is looked up in FunctionUnit under the application folder, whatever the
+        /// working directory is.
         /// </summary>
         public FuncUnitResult DoRun()
         {
             //使用程序集来管理类和组件
-            Assembly a = Assembly.LoadFile(System.Environment.CurrentDirectory + "\\FunctionUnit\\" + this.AssemblyName);
+            Assembly a = Assembly.LoadFile(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "FunctionUnit\\" + this.AssemblyName));
             // ClassName must be the full type name. If the type is missing or is not a
             // FuncUnitBase, funcUnit is null and the next line throws NullReferenceException.
             FuncUnitBase funcUnit = a.CreateInstance(this.ClassName) as FuncUnitBase;

@@ -92,8 +92,8 @@ namespace Core.Dev.ComponentLibrary.Event
                     return;
                 }
 
-                // Only rows 0 to 2 are allowed. The occupied check above runs first.
-                if (y > 2)
+                // Only rows 0 to 2 and columns from 0 are allowed. The occupied check above runs first.
+                if (y > 2 || x < 0 || y < 0)
                 {
                     MessageBox.Show("超出范围！");
                     return;

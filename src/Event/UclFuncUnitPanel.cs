@@ -40,6 +40,7 @@ namespace Core.Dev.ComponentLibrary.Event
         public void InitNewFlow()
         {
             //清空单元信息
+            for (int i = Controls.Count - 1; i >= 0; i--) Controls[i].Dispose();
             Controls.Clear();
             //创建新流程
             myConfig = new BaseFuncFlowConfig();
@@ -77,6 +78,7 @@ namespace Core.Dev.ComponentLibrary.Event
         public void LoadNewFlow()
         {
             //清空单元信息
+            for (int i = Controls.Count - 1; i >= 0; i--) Controls[i].Dispose();
             Controls.Clear();
 
             //显示功能单元
@@ -151,6 +153,7 @@ namespace Core.Dev.ComponentLibrary.Event
                     myConfig.RemoveUnit(id);
                     //在界面上删除该单元
                     Controls.Remove(control);
+                    control.Dispose();
                 }
             }
             //重绘
@@ -256,8 +259,7 @@ namespace Core.Dev.ComponentLibrary.Event
                 }
             }
             p.Dispose();
-            // Disposes the Graphics taken from PaintEventArgs before base.OnPaint gets the same e.
-            g.Dispose();
+            // The Graphics belongs to the paint event, so base.OnPaint gets it undisposed.
             base.OnPaint(e);
         }
         /// <summary>

@@ -40,6 +40,19 @@ namespace Infragistics.Win.UltraWinTree
             if (AfterSelect != null) AfterSelect(this, new SelectEventArgs(SelectedNodes));
         }
 
+        /// <summary>The node with that key at any depth, or null.</summary>
+        public UltraTreeNode GetNodeByKey(string key) { return Find(base.Nodes, key); }
+
+        private static UltraTreeNode Find(TreeNodeCollection nodes, string key)
+        {
+            foreach (TreeNode n in nodes)
+            {
+                UltraTreeNode found = n.Name == key ? (UltraTreeNode)n : Find(n.Nodes, key);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -85,9 +85,16 @@ namespace Infragistics.Win
 
         public string GetText(object dataValue)
         {
+            ValueListItem item = FindByDataValue(dataValue);
+            return item == null ? null : item.DisplayText;
+        }
+
+        /// <summary>The first item with that value (compared as text too), or null.</summary>
+        public ValueListItem FindByDataValue(object dataValue)
+        {
             foreach (ValueListItem item in _items)
                 if (Equals(item.DataValue, dataValue) || (item.DataValue != null && dataValue != null && item.DataValue.ToString() == dataValue.ToString()))
-                    return item.DisplayText;
+                    return item;
             return null;
         }
     }
