@@ -100,9 +100,9 @@ namespace Core.Dev.ComponentLibrary.Config
             {
                 tmpDS = DBManager.ExecuteQuery(strSQL);
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                throw eee;
+                throw ex;
             }
             if (tmpDS.Tables.Count > 0 && tmpDS.Tables[0].Rows.Count > 0)
             {
@@ -119,7 +119,7 @@ namespace Core.Dev.ComponentLibrary.Config
             this._XmlSqlType.LoadXml(strSQL);
             if (this._XmlSqlType == null || this._XmlSqlType.ChildNodes.Count == 0) return;
             UltraTreeNode utn;
-            STRUCT_CD01_SQLTYPE tmpOOD;
+            STRUCT_CD01_SQLTYPE sqlType;
             DataRow dr;
             // Only direct children of the root element are read. Table and Column elements are
             // skipped here, but SaveXmlTreeToString copies them back, so they must stay in the
@@ -133,12 +133,12 @@ namespace Core.Dev.ComponentLibrary.Config
                 utn.Key = xn.Attributes["c1"].Value;
                 utn.Text = xn.Attributes["c2"].Value;
 
-                tmpOOD = new STRUCT_CD01_SQLTYPE();
-                tmpOOD.SQLID = xn.Attributes["c1"].Value;
-                tmpOOD.SQLName = xn.Attributes["c2"].Value;
-                tmpOOD.SQLRemark = xn.Attributes["c3"].Value;
+                sqlType = new STRUCT_CD01_SQLTYPE();
+                sqlType.SQLID = xn.Attributes["c1"].Value;
+                sqlType.SQLName = xn.Attributes["c2"].Value;
+                sqlType.SQLRemark = xn.Attributes["c3"].Value;
 
-                utn.Tag = tmpOOD;
+                utn.Tag = sqlType;
 
                 // Top-level categories use image 0. Nested ones use image 1 when they have
                 // children and image 2 for leaves, and only when the list holds more than two
@@ -157,7 +157,7 @@ namespace Core.Dev.ComponentLibrary.Config
                 this._DtSqlTypeTable.Rows.Add(dr);
                 if (xn.ChildNodes.Count > 0)
                 {
-                    RecFillXmlOrgToTree(xn, utn);
+                    RecFillXmlSqlTypeToTree(xn, utn);
                 }
             }
 
@@ -175,10 +175,10 @@ namespace Core.Dev.ComponentLibrary.Config
         /// </summary>
         /// <param name="pxn"></param>
         /// <param name="ptn"></param>
-        private void RecFillXmlOrgToTree(XmlNode pxn, UltraTreeNode ptn)
+        private void RecFillXmlSqlTypeToTree(XmlNode pxn, UltraTreeNode ptn)
         {
             UltraTreeNode utn;
-            STRUCT_CD01_SQLTYPE tmpOOD;
+            STRUCT_CD01_SQLTYPE sqlType;
             DataRow dr;
             foreach (XmlNode xn in pxn.ChildNodes)
             {
@@ -197,12 +197,12 @@ namespace Core.Dev.ComponentLibrary.Config
                         utn.LeftImages.Add(this.CoreImageList.Images[2]);
                     }
                 }
-                tmpOOD = new STRUCT_CD01_SQLTYPE();
-                tmpOOD.SQLID = xn.Attributes["c1"].Value;
-                tmpOOD.SQLName = xn.Attributes["c2"].Value;
-                tmpOOD.SQLRemark = xn.Attributes["c3"].Value;
+                sqlType = new STRUCT_CD01_SQLTYPE();
+                sqlType.SQLID = xn.Attributes["c1"].Value;
+                sqlType.SQLName = xn.Attributes["c2"].Value;
+                sqlType.SQLRemark = xn.Attributes["c3"].Value;
 
-                utn.Tag = tmpOOD;
+                utn.Tag = sqlType;
 
                 dr = this._DtSqlTypeTable.NewRow();
                 dr[0] = xn.Attributes["c1"].Value;
@@ -212,7 +212,7 @@ namespace Core.Dev.ComponentLibrary.Config
 
                 if (xn.ChildNodes.Count > 0)
                 {
-                    RecFillXmlOrgToTree(xn, utn);
+                    RecFillXmlSqlTypeToTree(xn, utn);
                 }
             }
         }
@@ -511,7 +511,7 @@ namespace Core.Dev.ComponentLibrary.Config
             DialogResult dsr = fesc.ShowDialog();
             if (dsr != DialogResult.OK)
                 return;
-            STRUCT_CD01_SQLTYPE stood = fesc._SQLTYPEOpeData;
+            STRUCT_CD01_SQLTYPE sqlType = fesc._SQLTYPEOpeData;
 
 
             UltraTreeNode tmpTn = null;
@@ -520,17 +520,17 @@ namespace Core.Dev.ComponentLibrary.Config
             if (utn.Parent == null) tmpTn = this.TreeSqlType.Nodes.Add();
             else tmpTn = utn.Parent.Nodes.Add();
 
-            tmpTn.Key = stood.SQLID;
-            tmpTn.Text = stood.SQLName;
+            tmpTn.Key = sqlType.SQLID;
+            tmpTn.Text = sqlType.SQLName;
 
-            tmpTn.Tag = stood;
+            tmpTn.Tag = sqlType;
 
             if (this.CoreImageList.Images.Count > 0)
             {
                 tmpTn.LeftImages.Add(this.CoreImageList.Images[0]);
             }
 
-            AddCommon(stood);
+            AddCommon(sqlType);
         }
 
         /// <summary>
@@ -538,7 +538,7 @@ namespace Core.Dev.ComponentLibrary.Config
         /// then adds the new category to the flat table and the value list only if that update
         /// changed a row.
         /// </summary>
-        private void AddCommon(STRUCT_CD01_SQLTYPE ood)
+        private void AddCommon(STRUCT_CD01_SQLTYPE sqlType)
         {
             // The stored XML is rewritten in full every time, never patched. A node that was not
             // saved leaves the tree again.
@@ -551,24 +551,24 @@ namespace Core.Dev.ComponentLibrary.Config
             }
             catch (Exception ex)
             {
-                this.TreeSqlType.GetNodeByKey(ood.SQLID).Remove();
+                this.TreeSqlType.GetNodeByKey(sqlType.SQLID).Remove();
                 MessageBox.Show(ex.Message);
                 return;
             }
             if (tempRecord == 0)
             {
-                this.TreeSqlType.GetNodeByKey(ood.SQLID).Remove();
+                this.TreeSqlType.GetNodeByKey(sqlType.SQLID).Remove();
                 MessageBox.Show("提交失败！");
                 return;
             }
             DataRow drp = this._DtSqlTypeTable.NewRow();
-            drp["SQLID"] = ood.SQLID;
-            drp["SQLTYPE"] = ood.SQLName;
-            drp["SQLDESC"] = ood.SQLRemark;
+            drp["SQLID"] = sqlType.SQLID;
+            drp["SQLTYPE"] = sqlType.SQLName;
+            drp["SQLDESC"] = sqlType.SQLRemark;
             this._DtSqlTypeTable.Rows.Add(drp);
             this._DtSqlTypeTable.AcceptChanges();
 
-            this._VLSQLTYPE.ValueListItems.Add(ood.SQLID, ood.SQLName);
+            this._VLSQLTYPE.ValueListItems.Add(sqlType.SQLID, sqlType.SQLName);
         }
         /// <summary>
         /// 初始化配置目录
@@ -635,23 +635,23 @@ namespace Core.Dev.ComponentLibrary.Config
             if (dsr != DialogResult.OK)
                 return;
 
-            STRUCT_CD01_SQLTYPE ood = fesc._SQLTYPEOpeData;
+            STRUCT_CD01_SQLTYPE sqlType = fesc._SQLTYPEOpeData;
 
             UltraTreeNode tmpTn = utn.Nodes.Add();
 
-            tmpTn.Key = ood.SQLID;
-            tmpTn.Text = ood.SQLName;
+            tmpTn.Key = sqlType.SQLID;
+            tmpTn.Text = sqlType.SQLName;
 
             if (this.CoreImageList.Images.Count > 2)
             {
                 tmpTn.LeftImages.Add(this.CoreImageList.Images[2]);
             }
 
-            tmpTn.Tag = ood;
+            tmpTn.Tag = sqlType;
             // Expanded so the new child is visible once it becomes the active node.
             utn.ExpandAll();
             this.TreeSqlType.ActiveNode = tmpTn;
-            AddCommon(ood);
+            AddCommon(sqlType);
 
 
         }
@@ -681,8 +681,8 @@ namespace Core.Dev.ComponentLibrary.Config
             // flat table.
             DataRow[] drp = this._DtSqlTypeTable.Select(string.Format("SQLID='{0}'", EscapeSqlValue(utn.Key)));
             DataRow drpt = drp[0];
-            STRUCT_CD01_SQLTYPE ssuin = new STRUCT_CD01_SQLTYPE(drpt["SQLID"].ToString(), drpt["SQLTYPE"].ToString(), drpt["SQLDESC"].ToString());
-            fesc._SQLTYPEOpeData = ssuin;
+            STRUCT_CD01_SQLTYPE sqlType = new STRUCT_CD01_SQLTYPE(drpt["SQLID"].ToString(), drpt["SQLTYPE"].ToString(), drpt["SQLDESC"].ToString());
+            fesc._SQLTYPEOpeData = sqlType;
             fesc._SQLTYPEParent = utn.Text;
             DialogResult dsr = fesc.ShowDialog();
             if (dsr != DialogResult.OK)
@@ -690,11 +690,11 @@ namespace Core.Dev.ComponentLibrary.Config
 
             // The dialog returns its edited data in the same field. Only the name and remark
             // change, and the key stays utn.Key.
-            STRUCT_CD01_SQLTYPE ood = fesc._SQLTYPEOpeData;
+            sqlType = fesc._SQLTYPEOpeData;
 
-            utn.Text = ood.SQLName;
+            utn.Text = sqlType.SQLName;
 
-            utn.Tag = ood;
+            utn.Tag = sqlType;
 
             string strXML = SaveXmlTreeToString();
             string strSQL = "UPDATE CORE_APP_SQLDIR SET CONTENT = '" + EscapeSqlValue(strXML) + "' WHERE ID = '1'";
@@ -717,10 +717,10 @@ namespace Core.Dev.ComponentLibrary.Config
             this.dataSet1.Tables[1].AcceptChanges();
             foreach (DataRow drp2 in this._DtSqlTypeTable.Rows)
             {
-                if (drp2["SQLID"].ToString() == ood.SQLID)
+                if (drp2["SQLID"].ToString() == sqlType.SQLID)
                 {
-                    drp2["SQLTYPE"] = ood.SQLName;
-                    drp2["SQLDESC"] = ood.SQLRemark;
+                    drp2["SQLTYPE"] = sqlType.SQLName;
+                    drp2["SQLDESC"] = sqlType.SQLRemark;
                     break;
                 }
             }
@@ -728,9 +728,9 @@ namespace Core.Dev.ComponentLibrary.Config
             this._DtSqlTypeTable.AcceptChanges();
             foreach (ValueListItem vli in this._VLSQLTYPE.ValueListItems)
             {
-                if (vli.DataValue.ToString() == ood.SQLID)
+                if (vli.DataValue.ToString() == sqlType.SQLID)
                 {
-                    vli.DisplayText = ood.SQLName;
+                    vli.DisplayText = sqlType.SQLName;
                 }
             }
             // Mono's ComboBox drops its selection when the text of its bound row changes, so the
@@ -768,9 +768,9 @@ namespace Core.Dev.ComponentLibrary.Config
             {
                 // Every node's Tag must be a STRUCT_CD01_SQLTYPE. LoadXmlSqlTypeTable, DoAddRoot,
                 // DoAddChild and DoEditSType all set it.
-                STRUCT_CD01_SQLTYPE tempSSUI = utn.Tag as STRUCT_CD01_SQLTYPE;
-                strXML += string.Format("<Row c1=\"{0}\" c2=\"{1}\" c3=\"{2}\">", SecurityElement.Escape(tempSSUI.SQLID),
-                    SecurityElement.Escape(tempSSUI.SQLName), SecurityElement.Escape(tempSSUI.SQLRemark));
+                STRUCT_CD01_SQLTYPE sqlType = utn.Tag as STRUCT_CD01_SQLTYPE;
+                strXML += string.Format("<Row c1=\"{0}\" c2=\"{1}\" c3=\"{2}\">", SecurityElement.Escape(sqlType.SQLID),
+                    SecurityElement.Escape(sqlType.SQLName), SecurityElement.Escape(sqlType.SQLRemark));
                 if (utn.Nodes.Count > 0)
                 {
                     DescSaveXmlTreeToString(utn, ref strXML);
@@ -788,9 +788,9 @@ namespace Core.Dev.ComponentLibrary.Config
         {
             foreach (UltraTreeNode utn in putn.Nodes)
             {
-                STRUCT_CD01_SQLTYPE tempSSUI = utn.Tag as STRUCT_CD01_SQLTYPE;
-                strXML += string.Format("<Row c1=\"{0}\" c2=\"{1}\" c3=\"{2}\">", SecurityElement.Escape(tempSSUI.SQLID),
-                    SecurityElement.Escape(tempSSUI.SQLName), SecurityElement.Escape(tempSSUI.SQLRemark));
+                STRUCT_CD01_SQLTYPE sqlType = utn.Tag as STRUCT_CD01_SQLTYPE;
+                strXML += string.Format("<Row c1=\"{0}\" c2=\"{1}\" c3=\"{2}\">", SecurityElement.Escape(sqlType.SQLID),
+                    SecurityElement.Escape(sqlType.SQLName), SecurityElement.Escape(sqlType.SQLRemark));
                 if (utn.Nodes.Count > 0)
                 {
                     DescSaveXmlTreeToString(utn, ref strXML);

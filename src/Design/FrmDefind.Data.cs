@@ -171,7 +171,7 @@ namespace Core.Dev.ComponentLibrary.Design
 
         private void btnRefresh_Click(object sender, EventArgs e)
         {
-            GetSolutinData();
+            GetSolutionData();
         }
 
         private void ucEditTemplateButton1_ButtonClick(EditTemplateButtonType type)
@@ -186,7 +186,7 @@ namespace Core.Dev.ComponentLibrary.Design
             }
         }
 
-        private void GetSolutinData()
+        private void GetSolutionData()
         {
             dsSolution.Clear();
 
@@ -474,7 +474,7 @@ namespace Core.Dev.ComponentLibrary.Design
         /// <summary>
         /// 根节点改变
         /// </summary>
-        private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
+        private void tvProject_AfterSelect(object sender, TreeViewEventArgs e)
         {
             TreeView tv = sender as TreeView;
             tv.SelectedNode.ExpandAll();
@@ -764,12 +764,12 @@ namespace Core.Dev.ComponentLibrary.Design
                 // A class without a stored model ends up here. GetModelData shows the message.
                 throw (new Exception("无数据"));
             }
-            XmlDocument xTableAdapter = new XmlDocument();
+            XmlDocument xmlDoc = new XmlDocument();
             // With no resolver, external DTDs and entities in the stored XML are not fetched.
-            xTableAdapter.XmlResolver = null;
-            xTableAdapter.LoadXml(sql);
+            xmlDoc.XmlResolver = null;
+            xmlDoc.LoadXml(sql);
              
-            return xTableAdapter;
+            return xmlDoc;
         }
 
         #region 载入ModelXml数据

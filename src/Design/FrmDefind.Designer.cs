@@ -693,8 +693,8 @@ namespace Core.Dev.ComponentLibrary.Design
             this.tvProject.Name = "tvProject";
             this.tvProject.Size = new System.Drawing.Size(340, 442);
             this.tvProject.TabIndex = 1;
-            this.tvProject.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterSelect);
-            this.tvProject.MouseUp += new System.Windows.Forms.MouseEventHandler(this.treeView1_MouseUp);
+            this.tvProject.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tvProject_AfterSelect);
+            this.tvProject.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tvProject_MouseUp);
             // 
             // contextMenuStrip1
             // 
@@ -800,7 +800,7 @@ namespace Core.Dev.ComponentLibrary.Design
             this.ugProject.Name = "ugProject";
             this.ugProject.Size = new System.Drawing.Size(830, 685);
             this.ugProject.TabIndex = 0;
-            this.ugProject.AfterRowActivate += new System.EventHandler(this.ultraGrid1_AfterRowActivate);
+            this.ugProject.AfterRowActivate += new System.EventHandler(this.ugProject_AfterRowActivate);
             // 
             // ucEditTemplateButton2
             // 

@@ -50,7 +50,7 @@ namespace Core.Dev.ComponentLibrary.Design
         }
 
         #region 鼠标
-        private void treeView1_MouseUp(object sender, MouseEventArgs e)
+        private void tvProject_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
                 (sender as TreeView).ContextMenuStrip = contextMenuStrip2;
@@ -82,7 +82,7 @@ namespace Core.Dev.ComponentLibrary.Design
         /// The edit area is filled from the active ugProject row. curLvl chooses the panel, not the
         /// row's own LVL cell.
         /// </summary>
-        private void ultraGrid1_AfterRowActivate(object sender, EventArgs e)
+        private void ugProject_AfterRowActivate(object sender, EventArgs e)
         {
 
             UltraGridRow cur = ugProject.ActiveRow;

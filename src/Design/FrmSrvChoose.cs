@@ -111,11 +111,11 @@ namespace Core.Dev.ComponentLibrary.Design
             
             for (int i = 0; i < dv.Count; i++)
             {
-                TreeNode ndChid = new TreeNode(dv[i]["ENG_NAME"].ToString());
-                ndChid.Name = dv[i]["ID_"].ToString();
-                ndChid.Tag = dv[i]["NAME_"].ToString();
-                AddChildNodes(ndChid);
-                nd.Nodes.Add(ndChid);
+                TreeNode ndChild = new TreeNode(dv[i]["ENG_NAME"].ToString());
+                ndChild.Name = dv[i]["ID_"].ToString();
+                ndChild.Tag = dv[i]["NAME_"].ToString();
+                AddChildNodes(ndChild);
+                nd.Nodes.Add(ndChild);
             }
         }
         /// <summary>

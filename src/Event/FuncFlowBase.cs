@@ -210,9 +210,9 @@ namespace Core.Dev.ComponentLibrary.Event
         /// <returns></returns>
         private FuncUnitBase GetUnitByType(EFuncUnitType type)
         {
-            foreach (FuncUnitBase uclU in MyConfig.UnitsConfig)
+            foreach (FuncUnitBase unit in MyConfig.UnitsConfig)
             {
-                if (uclU.Type == type) return uclU;
+                if (unit.Type == type) return unit;
             }
             return null;
         }
@@ -224,13 +224,13 @@ namespace Core.Dev.ComponentLibrary.Event
         /// <returns></returns>
         private FuncUnitBase GetUnitByStart(int i)
         {
-            foreach (FuncUnitBase uclU in MyConfig.UnitsConfig)
+            foreach (FuncUnitBase unit in MyConfig.UnitsConfig)
             {
                 // The Start unit is skipped because its own Start code 0 would match the first
                 // lookup, RunNextUnit(0).
-                if (uclU.Type == EFuncUnitType.Start) continue;//开始节点不能够作为结束
-                if (uclU.Start == i)
-                    return uclU;
+                if (unit.Type == EFuncUnitType.Start) continue;//开始节点不能够作为结束
+                if (unit.Start == i)
+                    return unit;
             }
             return null;
         }

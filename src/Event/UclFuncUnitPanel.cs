@@ -233,8 +233,8 @@ namespace Core.Dev.ComponentLibrary.Event
             // End has Start 100.
             if (GetRealUnitCount() == 2)
             {
-                Point pStart = GetLineStartPoin(GetUnitByType(EFuncUnitType.Start).myUnitBase.Location);
-                Point pEnd = GetLineEndPoin(GetUnitByType(EFuncUnitType.End).myUnitBase.Location);
+                Point pStart = GetLineStartPoint(GetUnitByType(EFuncUnitType.Start).myUnitBase.Location);
+                Point pEnd = GetLineEndPoint(GetUnitByType(EFuncUnitType.End).myUnitBase.Location);
                 DrawArrow(g, p, pStart, pEnd);
             }
             else
@@ -252,8 +252,8 @@ namespace Core.Dev.ComponentLibrary.Event
                         // Start code of another unit, and a value with no match is skipped.
                         UclFuncUnit unit = GetUnitByStart(end);
                         if (unit == null) continue;
-                        Point start = GetLineStartPoin(control.myUnitBase.Location);
-                        Point stop = GetLineEndPoin(unit.myUnitBase.Location);
+                        Point start = GetLineStartPoint(control.myUnitBase.Location);
+                        Point stop = GetLineEndPoint(unit.myUnitBase.Location);
                         DrawArrow(g, p, start, stop);
                     }
                 }
@@ -394,7 +394,7 @@ namespace Core.Dev.ComponentLibrary.Event
         /// </summary>
         /// <param name="pt"></param>
         /// <returns></returns>
-        private Point GetLineStartPoin(Point pt)
+        private Point GetLineStartPoint(Point pt)
         {
             return new Point()
             {
@@ -407,7 +407,7 @@ namespace Core.Dev.ComponentLibrary.Event
         /// </summary>
         /// <param name="pt"></param>
         /// <returns></returns>
-        private Point GetLineEndPoin(Point pt)
+        private Point GetLineEndPoint(Point pt)
         {
             return new Point()
             {

@@ -160,15 +160,15 @@ namespace Core.Dev.ComponentLibrary.View
             get { return this.mBindField; }
             set { this.mBindField = value; }
         }
-        private ReturnPropertys mDefauReturnProperty;
+        private ReturnPropertys mDefaultReturnProperty;
         /// <summary>
         /// 默认返回属性
         /// </summary>
         [Category("自定义属性")]
         public ReturnPropertys DefaultReturnProperty
         {
-            get { return this.mDefauReturnProperty; }
-            set { this.mDefauReturnProperty = value; }
+            get { return this.mDefaultReturnProperty; }
+            set { this.mDefaultReturnProperty = value; }
         }
 
         private string mSQLID;
@@ -266,9 +266,9 @@ namespace Core.Dev.ComponentLibrary.View
             // Places the editor one pixel right of the label and keeps its width while label1.Left
             // is 0. Example with the designer sizes: a label of Width 41 and an editor 121 wide
             // give editor Left 42 and control Width 163.
-            int Width = label1.Left + label1.Width + 1;
-            ultraComboEditor1.Left = Width;
-            this.Width = Width + ultraComboEditor1.Width;
+            int editorLeft = label1.Left + label1.Width + 1;
+            ultraComboEditor1.Left = editorLeft;
+            this.Width = editorLeft + ultraComboEditor1.Width;
         }
 
         #endregion

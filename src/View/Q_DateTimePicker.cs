@@ -218,10 +218,10 @@ namespace Core.Dev.ComponentLibrary.View
         {
             // The editor sits 1 pixel right of the check box. With Left 0 and Width 48 it starts
             // at 49, and the control is 49 + 90 = 139 wide, as in the designer.
-            int ctlLenght = checkBox1.Left + checkBox1.Width + 1;//左边
+            int ctlLength = checkBox1.Left + checkBox1.Width + 1;//左边
 
-            this.ultraDateTimeEditor1.Left = ctlLenght;
-            this.Width = ctlLenght + this.ultraDateTimeEditor1.Width;
+            this.ultraDateTimeEditor1.Left = ctlLength;
+            this.Width = ctlLength + this.ultraDateTimeEditor1.Width;
         } 
         #endregion
 
