@@ -95,15 +95,7 @@ namespace Core.Dev.ComponentLibrary.Config
             this._DtSqlTypeTable.Clear();
 
             string strSQL = "SELECT * FROM CORE_APP_SQLDIR WHERE ID = '1'";
-            DataSet tmpDS = null;
-            try
-            {
-                tmpDS = DBManager.ExecuteQuery(strSQL);
-            }
-            catch (Exception ex)
-            {
-                throw ex;
-            }
+            DataSet tmpDS = DBManager.ExecuteQuery(strSQL);
             if (tmpDS.Tables.Count > 0 && tmpDS.Tables[0].Rows.Count > 0)
             {
                 strSQL = tmpDS.Tables[0].Rows[0]["CONTENT"].ToString();
@@ -226,21 +218,13 @@ namespace Core.Dev.ComponentLibrary.Config
             // rows from an earlier filter.
             this.dataSet1.Tables[0].Clear();
             string strSQL = "SELECT SQLID,SQLTYPE,SQLCONTENT,SQLKEYWORD,SQLDESCRIPTION FROM CORE_APP_SQLMANAGER";
-            DataSet tempDs = null;
-            try
+            DataSet tempDs = DBManager.ExecuteQuery(strSQL);
+            if (tempDs.Tables.Count > 0)
             {
-                tempDs = DBManager.ExecuteQuery(strSQL);
-                if (tempDs.Tables.Count > 0)
-                {
-                    // Merge matches tables by name. Without the rename the rows would go into a
-                    // new table and not into Table1.
-                    tempDs.Tables[0].TableName = this.dataSet1.Tables[0].TableName;
-                    this.dataSet1.Merge(tempDs.Tables[0]);
-                }
-            }
-            catch (Exception ex)
-            {
-                throw ex;
+                // Merge matches tables by name. Without the rename the rows would go into a
+                // new table and not into Table1.
+                tempDs.Tables[0].TableName = this.dataSet1.Tables[0].TableName;
+                this.dataSet1.Merge(tempDs.Tables[0]);
             }
             this.dataSet1.Tables[0].AcceptChanges();
             // _DtSqlTable keeps the full, unfiltered list. Tree selection, the search box and the
@@ -508,8 +492,7 @@ namespace Core.Dev.ComponentLibrary.Config
             FrmEditSqlType fesc = new FrmEditSqlType();
             fesc._DialogType = FrmEditSqlType.DialogType.AddRoot;
             fesc._SQLTYPEDataTable = this._DtSqlTypeTable;
-            DialogResult dsr = fesc.ShowDialog();
-            if (dsr != DialogResult.OK)
+            if (fesc.ShowDialog() != DialogResult.OK)
                 return;
             STRUCT_CD01_SQLTYPE sqlType = fesc._SQLTYPEOpeData;
 
@@ -631,8 +614,7 @@ namespace Core.Dev.ComponentLibrary.Config
             fesc._DialogType = FrmEditSqlType.DialogType.AddChild;
             fesc._SQLTYPEDataTable = this._DtSqlTypeTable;
             fesc._SQLTYPEParent = utn.Text;
-            DialogResult dsr = fesc.ShowDialog();
-            if (dsr != DialogResult.OK)
+            if (fesc.ShowDialog() != DialogResult.OK)
                 return;
 
             STRUCT_CD01_SQLTYPE sqlType = fesc._SQLTYPEOpeData;
@@ -679,13 +661,11 @@ namespace Core.Dev.ComponentLibrary.Config
             fesc._SQLTYPEDataTable = this.dataSet1.Tables[1];
             // The tree node key is the category SQLID, so this finds that category's row in the
             // flat table.
-            DataRow[] drp = this._DtSqlTypeTable.Select(string.Format("SQLID='{0}'", EscapeSqlValue(utn.Key)));
-            DataRow drpt = drp[0];
+            DataRow drpt = this._DtSqlTypeTable.Select(string.Format("SQLID='{0}'", EscapeSqlValue(utn.Key)))[0];
             STRUCT_CD01_SQLTYPE sqlType = new STRUCT_CD01_SQLTYPE(drpt["SQLID"].ToString(), drpt["SQLTYPE"].ToString(), drpt["SQLDESC"].ToString());
             fesc._SQLTYPEOpeData = sqlType;
             fesc._SQLTYPEParent = utn.Text;
-            DialogResult dsr = fesc.ShowDialog();
-            if (dsr != DialogResult.OK)
+            if (fesc.ShowDialog() != DialogResult.OK)
                 return;
 
             // The dialog returns its edited data in the same field. Only the name and remark
@@ -958,10 +938,10 @@ namespace Core.Dev.ComponentLibrary.Config
         private void ultraGrid1_InitializeLayout_1(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
         {
             UltraGridLayout layout = e.Layout;
-            Infragistics.Win.UltraWinGrid.UltraGridOverride layoutAppearance = layout.Override;
-            layoutAppearance.SelectTypeCol = Infragistics.Win.UltraWinGrid.SelectType.Extended;
+            Infragistics.Win.UltraWinGrid.UltraGridOverride layoutOverride = layout.Override;
+            layoutOverride.SelectTypeCol = Infragistics.Win.UltraWinGrid.SelectType.Extended;
             // Overrides the designer's CellSelect, so a click selects the whole row.
-            layoutAppearance.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            layoutOverride.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
             layout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
             layout.GroupByBox.Hidden = true;
         }
@@ -1002,11 +982,9 @@ namespace Core.Dev.ComponentLibrary.Config
                 {
                     foreach (DataRow drw in this._DtSqlTable.Rows)
                     {
-                        string tempC = drw["SQLCONTENT"].ToString();
                         // A substring search in SQLCONTENT only, not in SQLKEYWORD.
                         // string.IndexOf(string) is case-sensitive and culture-sensitive.
-                        int i = tempC.IndexOf(strKw);
-                        if (i >= 0)
+                        if (drw["SQLCONTENT"].ToString().IndexOf(strKw) >= 0)
                         {
                             this.dataSet1.Tables[0].Rows.Add(drw.ItemArray);
                         }
@@ -1029,7 +1007,7 @@ namespace Core.Dev.ComponentLibrary.Config
             fes._SQLTypeDataTable = this._DtSqlTypeTable;
             fes._ugr = ugr;
             fes._SQLDataTable = this._DtSqlTable;
-            DialogResult dsr = fes.ShowDialog();
+            fes.ShowDialog();
 
         }
 

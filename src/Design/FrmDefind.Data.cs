@@ -105,8 +105,7 @@ namespace Core.Dev.ComponentLibrary.Design
         /// <param name="id"></param>
         private void DoFormat(string id)
         {
-            DialogResult dr = MessageBox.Show("是否确定初始化Model信息？请向管理员确认！", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
-            if (dr== DialogResult.No) return;
+            if (MessageBox.Show("是否确定初始化Model信息？请向管理员确认！", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No) return;
             string sXml = GetFormatXmlString();
 
             // The delete first leaves at most one model row per container. The inserted row always
@@ -532,8 +531,7 @@ namespace Core.Dev.ComponentLibrary.Design
                 default:
                     break;
             }
-            string nodeText = e.Node.Name;
-            if (loadGridData(nodeText))
+            if (loadGridData(e.Node.Name))
             {
                 fillGrid();
             }
@@ -606,9 +604,7 @@ namespace Core.Dev.ComponentLibrary.Design
                               "right join (select FID, NAME_, ENG_NAME, MID, SC, DESCRIPT, DEMAND_FID from PT_DEFIND_FUNS where SC=SUBSTR(:A,1,1) and MID=:A) B on A.FID=B.DEMAND_FID";
                 sql += " ORDER BY 1";
             }
-            string sql2 = sql;
-
-            DataSet ds = Globas.ExecSqlOutDs(sql2, (object)pid);
+            DataSet ds = Globas.ExecSqlOutDs(sql, pid);
             // A result with zero rows still counts as loaded and clears the grid.
             if (ds != null && ds.Tables.Count > 0)
             { //加载成功
@@ -746,15 +742,7 @@ namespace Core.Dev.ComponentLibrary.Design
         private XmlDocument GetModelXmlInfo(string id)
         {
             string sql = string.Format("SELECT * FROM CORE_APP_MODELDIR WHERE CONTAINER_ID = '{0}' ", QuoteSql(id));
-            DataSet ds = null;
-            try
-            {
-                ds = DBManager.ExecuteQuery(sql);
-            }
-            catch (Exception err)
-            {
-                throw(err);
-            }
+            DataSet ds = DBManager.ExecuteQuery(sql);
             if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 sql = ds.Tables[0].Rows[0]["CONTENT"].ToString();

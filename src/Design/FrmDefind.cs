@@ -247,16 +247,15 @@ namespace Core.Dev.ComponentLibrary.Design
                 if ((int)res[0] == 1)
                 {
                     //成功后需要删除树的节点
-                    TreeView tv = tvProject;
-                    TreeNode cr = findNode(tv.Nodes, ID);
+                    TreeNode cr = findNode(tvProject.Nodes, ID);
                     // The selection moves before removal: previous sibling first, then next
                     // sibling, then parent. A removed node no longer has siblings to step to.
                     if (cr.PrevNode != null)
-                        tv.SelectedNode = cr.PrevNode;
+                        tvProject.SelectedNode = cr.PrevNode;
                     else if (cr.NextNode != null)
-                        tv.SelectedNode = cr.NextNode;
+                        tvProject.SelectedNode = cr.NextNode;
                     else if (cr.Parent != null)
-                        tv.SelectedNode = cr.Parent;
+                        tvProject.SelectedNode = cr.Parent;
                     // The node is removed from its own parent, or from the top-level collection
                     // for a root node.
                     cr.Remove();
@@ -280,12 +279,11 @@ namespace Core.Dev.ComponentLibrary.Design
                 if ((int)res[0] == 1)
                 {
                     //成功后需要删除树的节点
-                    TreeView tv = tvProject;
-                    TreeNode cr = findNode(tv.Nodes, ID);
+                    TreeNode cr = findNode(tvProject.Nodes, ID);
                     if (cr != null && cr.PrevNode != null)
-                        tv.SelectedNode = cr.PrevNode;
+                        tvProject.SelectedNode = cr.PrevNode;
                     else if (cr != null && cr.NextNode != null)
-                        tv.SelectedNode = cr.NextNode;
+                        tvProject.SelectedNode = cr.NextNode;
                     cr?.Remove();
                     MessageBox.Show("本次操作成功，受影响的节点有：" + res[1].ToString());
                 }

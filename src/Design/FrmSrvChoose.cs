@@ -46,11 +46,11 @@ namespace Core.Dev.ComponentLibrary.Design
             {
                 // Only nodes at depth 3 are accepted. Name holds ID_, Text holds ENG_NAME and Tag
                 // holds NAME_.
-                if (((TreeView)treeView1).SelectedNode.Level == 3)
+                if (treeView1.SelectedNode.Level == 3)
                 {
-                    sID = ((TreeView)treeView1).SelectedNode.Name;
-                    sEngName = ((TreeView)treeView1).SelectedNode.Text;
-                    sName = ((TreeView)treeView1).SelectedNode.Tag.ToString();
+                    sID = treeView1.SelectedNode.Name;
+                    sEngName = treeView1.SelectedNode.Text;
+                    sName = treeView1.SelectedNode.Tag.ToString();
                     this.DialogResult = DialogResult.OK;
                 }
                 else
@@ -66,7 +66,7 @@ namespace Core.Dev.ComponentLibrary.Design
             // Functions are added as level-4 rows whose parent is their model's MID; "order by 1"
             // sorts on ID_.
             string SQL = @"select MID ID_, ENG_NAME, PARENT_ID, LVL, SC, NAME_ from PT_DEFIND_MODELS union all select FID, ENG_NAME, MID, 4 LVL, SC, NAME_ from PT_DEFIND_FUNS order by 1";
-            DataSet resultDs = Globas.ExecSqlOutDs(SQL, new object[0]);
+            DataSet resultDs = Globas.ExecSqlOutDs(SQL);
             if (resultDs != null && resultDs.Tables.Count > 0)
             {
                 // Copied so the table no longer depends on the returned DataSet.

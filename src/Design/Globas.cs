@@ -29,7 +29,7 @@ namespace Core.Dev.ComponentLibrary.Design
                 for (int i = 0; i < BindValues.Length; i++)
                 {
                     oracleParameters[i] = new OracleParameter();
-                    oracleParameters[i].ParameterName = ((char)((int)'A' + i)).ToString();
+                    oracleParameters[i].ParameterName = ((char)('A' + i)).ToString();
                     // A byte[] value is bound as a Blob; every other value keeps the provider's
                     // inferred type.
                     if (BindValues[i].GetType() == typeof(byte[]))
@@ -91,11 +91,11 @@ namespace Core.Dev.ComponentLibrary.Design
                 if (rst > -1)
                     return new object[2] { (int)myPars[myPars.Length - 2].Value, myPars[myPars.Length - 1].Value.ToString() };
                 else
-                    return new object[1] { (int)-1 };
+                    return new object[1] { -1 };
             }
             catch
             {
-                return new object[1] { (int)-1 };
+                return new object[1] { -1 };
             }
         }
     }

@@ -282,11 +282,8 @@ namespace Core.Dev.ComponentLibrary.Event
             {
                 //取出文件夹下所有文件
                 DirectoryInfo di = new DirectoryInfo(myPath);
-                FileInfo fi;
-                FileInfo[] arrFi = di.GetFiles();
-                foreach (FileInfo ffi in arrFi)
+                foreach (FileInfo fi in di.GetFiles())
                 {
-                    fi = ffi;
                     myFileList.Items.Add(fi.Name);
                 }
                 // Top-level files are listed by bare name. Files in subfolders follow, with a
@@ -305,20 +302,13 @@ namespace Core.Dev.ComponentLibrary.Event
         private void GetAllFileFromDirectory(DirectoryInfo pdi,string str)
         {
             //循环所有文件夹
-            DirectoryInfo di;
-            FileInfo fi;
             // str is the path of pdi relative to the base folder, "" at the top level. Example:
             // a.dll in A\B is listed as "\A\B\a.dll".
-            DirectoryInfo[] arrDi = pdi.GetDirectories();
-            foreach (DirectoryInfo fdi in arrDi)
+            foreach (DirectoryInfo di in pdi.GetDirectories())
             {
-                di = fdi;
-
                 //循环文件夹下文件
-                FileInfo[] arrFi = di.GetFiles();
-                foreach (FileInfo ffi in arrFi)
+                foreach (FileInfo fi in di.GetFiles())
                 {
-                    fi = ffi;
                     myFileList.Items.Add(str + @"\" + di.Name + @"\" + fi.Name);
                 }
 

@@ -122,8 +122,7 @@ namespace Core.Dev.ComponentLibrary.Event
                 _myConfig = new BaseFuncFlowConfig();
                 // Reads the children of the root element, i.e. the Flow and Units nodes under
                 // FuncFlow.
-                bool re = _myConfig.LoadXml(xDoc.ChildNodes[0].ChildNodes);
-                if (!re) return;
+                if (!_myConfig.LoadXml(xDoc.ChildNodes[0].ChildNodes)) return;
                 //开始检验并执行
                 FuncUnitBase startUnit = GetUnitByType(EFuncUnitType.Start);
                 if (startUnit == null)

@@ -53,7 +53,7 @@ namespace Core.Dev.ComponentLibrary.Event
             // parents up.
             if (e.Button == MouseButtons.Left)
             {
-                (((this.Parent.Parent.Parent as FrmFuncFlowSet)).myPropertyGrid).SelectedObject = myUnitBase;
+                (this.Parent.Parent.Parent as FrmFuncFlowSet).myPropertyGrid.SelectedObject = myUnitBase;
             }
         }
 

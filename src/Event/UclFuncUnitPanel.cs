@@ -135,7 +135,6 @@ namespace Core.Dev.ComponentLibrary.Event
         /// </summary>
         public void DeleteSelectedUnit()
         {
-            string id;
             // The foreach walks Controls while Controls.Remove runs inside it; every child is cast
             // to UclFuncUnit, so the panel must hold no other controls.
             foreach (UclFuncUnit control in Controls)
@@ -149,8 +148,7 @@ namespace Core.Dev.ComponentLibrary.Event
                         continue;
                     }
                     //删除配置信息
-                    id = control.myUnitBase.ID;
-                    myConfig.RemoveUnit(id);
+                    myConfig.RemoveUnit(control.myUnitBase.ID);
                     //在界面上删除该单元
                     Controls.Remove(control);
                     control.Dispose();

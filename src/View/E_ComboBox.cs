@@ -1,5 +1,4 @@
 using System;
-using System.Text.RegularExpressions;
 
 using System.ComponentModel;
 using System.Drawing;
@@ -427,14 +426,7 @@ namespace Core.Dev.ComponentLibrary.View
                 {
                     // The empty first item is added only when the filtered view has rows.
                     if (dv.Count > 0)
-                    {
-                        Regex mRegex = new Regex("[一-龥]+");
-                        string tempSTR = dv[0][1].ToString();
-                        if (mRegex.IsMatch(tempSTR))
-                            ultraComboEditor1.Items.Add("", "");
-                        else
-                            ultraComboEditor1.Items.Add("", "");
-                    }
+                        ultraComboEditor1.Items.Add("", "");
                 }
                 // Items are appended to any existing ones, so calling this again without clearing
                 // duplicates the list. Returns true even when the filter leaves no rows.

@@ -113,7 +113,7 @@ namespace Core.Dev.ComponentLibrary.View
                 // Null is ignored and the previous date stays. Any other value must be a DateTime,
                 // or the cast throws InvalidCastException.
                 if (value != null)
-                    this.ultraDateTimeEditor1.Value = ((DateTime)value);
+                    this.ultraDateTimeEditor1.Value = (DateTime)value;
             }
         }
         #endregion
