@@ -143,9 +143,9 @@ namespace Core.Dev.ComponentLibrary.Config
                 // Categories from every depth go into this one flat table, so the combo box and
                 // value list offer nested categories too.
                 dr = this._DtSqlTypeTable.NewRow();
-                dr[0] = xn.Attributes["c1"].Value;
-                dr[1] = xn.Attributes["c2"].Value;
-                dr[2] = xn.Attributes["c3"].Value;
+                dr["SQLID"] = xn.Attributes["c1"].Value;
+                dr["SQLTYPE"] = xn.Attributes["c2"].Value;
+                dr["SQLDESC"] = xn.Attributes["c3"].Value;
                 this._DtSqlTypeTable.Rows.Add(dr);
                 if (xn.ChildNodes.Count > 0)
                 {
@@ -159,7 +159,7 @@ namespace Core.Dev.ComponentLibrary.Config
             {
                 // The value list maps the stored SQLTYPE id (c1) to the category name, so the grid
                 // column shows names instead of ids.
-                this._VLSQLTYPE.ValueListItems.Add(drp[0].ToString(), drp[1].ToString());
+                this._VLSQLTYPE.ValueListItems.Add(drp["SQLID"].ToString(), drp["SQLTYPE"].ToString());
             }
         }
         /// <summary>
@@ -197,9 +197,9 @@ namespace Core.Dev.ComponentLibrary.Config
                 utn.Tag = sqlType;
 
                 dr = this._DtSqlTypeTable.NewRow();
-                dr[0] = xn.Attributes["c1"].Value;
-                dr[1] = xn.Attributes["c2"].Value;
-                dr[2] = xn.Attributes["c3"].Value;
+                dr["SQLID"] = xn.Attributes["c1"].Value;
+                dr["SQLTYPE"] = xn.Attributes["c2"].Value;
+                dr["SQLDESC"] = xn.Attributes["c3"].Value;
                 this._DtSqlTypeTable.Rows.Add(dr);
 
                 if (xn.ChildNodes.Count > 0)
