@@ -371,7 +371,7 @@ namespace Core.Dev.ComponentLibrary.Design
                 dsProjectTree.AcceptChanges();
             }
             tvProject.Nodes.Clear();
-            FillPojectTree();
+            FillProjectTree();
         }
 
         private void ShowUltraGroupBoxName()
@@ -379,11 +379,11 @@ namespace Core.Dev.ComponentLibrary.Design
             if (ugbShow.Tag == null) return;
             ClientUnit cu = (ClientUnit)ugbShow.Tag;
             // Index 0 shows English names; any other index shows Chinese names.
-            bool b = cobTreeDisplayType.SelectedIndex==0;
+            bool showEnglish = cobTreeDisplayType.SelectedIndex==0;
             string sText = "";
             if (cu.SolutionName != "")
             {
-                if (b)
+                if (showEnglish)
                     sText = cu.SolutionName;
                 else
                     sText = cu.SolutionNameCN;
@@ -391,7 +391,7 @@ namespace Core.Dev.ComponentLibrary.Design
                 // null means that level is not selected.
                 if (cu.ProjectName!=null)
                 {
-                    if(b)
+                    if(showEnglish)
                         sText += "——" + cu.ProjectName;
                     else
                         sText += "——" + cu.ProjectNameCN;
@@ -399,7 +399,7 @@ namespace Core.Dev.ComponentLibrary.Design
 
                     if (cu.ClassName!=null)
                     {
-                        if (b)
+                        if (showEnglish)
                             sText += "——" + cu.ClassName;
                         else
                             sText += "——" + cu.ClassNameCN;
@@ -409,7 +409,7 @@ namespace Core.Dev.ComponentLibrary.Design
             ugbShow.Text = sText;
         }
 
-        private void FillPojectTree()
+        private void FillProjectTree()
         {
             // The sort and filter work on a copy, so the bound table's view is left unchanged.
             DataView dv = dtProjectTree.Copy().DefaultView;
@@ -543,43 +543,43 @@ namespace Core.Dev.ComponentLibrary.Design
             // The parent chain is walked by level: 1 to 3 steps up for LVL 2 to 4. A node's depth
             // must match its LVL, or Parent is null. For a function (LVL 4), ClassName is taken
             // from its parent class node.
-            ProjectTreeNodeTag ptnt = (ProjectTreeNodeTag)tn.Tag;
-            ProjectTreeNodeTag ttnt = new ProjectTreeNodeTag();
-            ProjectTreeNodeTag ctnt = new ProjectTreeNodeTag();
-            ProjectTreeNodeTag ftnt = new ProjectTreeNodeTag();
-            switch (ptnt.LVL)
+            ProjectTreeNodeTag nodeTag = (ProjectTreeNodeTag)tn.Tag;
+            ProjectTreeNodeTag solutionTag = new ProjectTreeNodeTag();
+            ProjectTreeNodeTag projectTag = new ProjectTreeNodeTag();
+            ProjectTreeNodeTag classTag = new ProjectTreeNodeTag();
+            switch (nodeTag.LVL)
             {
                 case 1:
-                    cu.SolutionName = ptnt.NameEN;
-                    cu.SolutionNameCN = ptnt.NameCN;
+                    cu.SolutionName = nodeTag.NameEN;
+                    cu.SolutionNameCN = nodeTag.NameCN;
                     break;
                 case 2:
-                    ttnt = (ProjectTreeNodeTag)tn.Parent.Tag;
-                    cu.SolutionName = ttnt.NameEN;
-                    cu.SolutionNameCN = ttnt.NameCN;
-                    cu.ProjectName = ptnt.NameEN;
-                    cu.ProjectNameCN = ptnt.NameCN;
+                    solutionTag = (ProjectTreeNodeTag)tn.Parent.Tag;
+                    cu.SolutionName = solutionTag.NameEN;
+                    cu.SolutionNameCN = solutionTag.NameCN;
+                    cu.ProjectName = nodeTag.NameEN;
+                    cu.ProjectNameCN = nodeTag.NameCN;
                     break;
                 case 3:
-                    ttnt = (ProjectTreeNodeTag)tn.Parent.Parent.Tag;
-                    cu.SolutionName = ttnt.NameEN;
-                    cu.SolutionNameCN = ttnt.NameCN;
-                    ctnt = (ProjectTreeNodeTag)tn.Parent.Tag;
-                    cu.ProjectName = ctnt.NameEN;
-                    cu.ProjectNameCN = ctnt.NameCN;
-                    cu.ClassName = ptnt.NameEN;
-                    cu.ClassNameCN = ptnt.NameCN;
+                    solutionTag = (ProjectTreeNodeTag)tn.Parent.Parent.Tag;
+                    cu.SolutionName = solutionTag.NameEN;
+                    cu.SolutionNameCN = solutionTag.NameCN;
+                    projectTag = (ProjectTreeNodeTag)tn.Parent.Tag;
+                    cu.ProjectName = projectTag.NameEN;
+                    cu.ProjectNameCN = projectTag.NameCN;
+                    cu.ClassName = nodeTag.NameEN;
+                    cu.ClassNameCN = nodeTag.NameCN;
                     break;
                 case 4:
-                    ttnt = (ProjectTreeNodeTag)tn.Parent.Parent.Parent.Tag;
-                    cu.SolutionName = ttnt.NameEN;
-                    cu.SolutionNameCN = ttnt.NameCN;
-                    ctnt = (ProjectTreeNodeTag)tn.Parent.Parent.Tag;
-                    cu.ProjectName = ctnt.NameEN;
-                    cu.ProjectNameCN = ctnt.NameCN;
-                    ftnt = (ProjectTreeNodeTag)tn.Parent.Tag;
-                    cu.ClassName = ftnt.NameEN;
-                    cu.ClassNameCN = ftnt.NameCN;
+                    solutionTag = (ProjectTreeNodeTag)tn.Parent.Parent.Parent.Tag;
+                    cu.SolutionName = solutionTag.NameEN;
+                    cu.SolutionNameCN = solutionTag.NameCN;
+                    projectTag = (ProjectTreeNodeTag)tn.Parent.Parent.Tag;
+                    cu.ProjectName = projectTag.NameEN;
+                    cu.ProjectNameCN = projectTag.NameCN;
+                    classTag = (ProjectTreeNodeTag)tn.Parent.Tag;
+                    cu.ClassName = classTag.NameEN;
+                    cu.ClassNameCN = classTag.NameCN;
                     break;
                 default:
                     break;
