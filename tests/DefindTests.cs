@@ -177,6 +177,13 @@ namespace Core.Dev.ComponentLibrary.Tests
                 Assert.Equal(new object[] { "1", "ID", "STRING", "8", "编号", "True", "FALSE", "FALSE", "" }, fields.Rows[0].ItemArray);
                 Assert.Equal("S1", fields.Rows[1]["SQLID"]);
                 Assert.Equal("C010101", Get<Label>(f, "lbModelID").Text);
+
+                // the solution selected again: its grid shows the projects' ID column
+                tv.SelectedNode = tv.Nodes[0];
+                DataGridViewColumn mid = null;
+                foreach (DataGridViewColumn c in ((DataGridView)Get<UltraGrid>(f, "ugProject")).Columns)
+                    if (c.DataPropertyName == "MID") mid = c;
+                Assert.True(mid.Visible);
             }
         }
 

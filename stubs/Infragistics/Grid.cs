@@ -365,9 +365,10 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (UltraGridColumn c in columns) Attach(c);
         }
 
-        /// <summary>An unbound column; once a data source with the key is bound, it shows that field.</summary>
+        /// <summary>An unbound column in place of any column of that key; once a data source with the key is bound, it shows that field.</summary>
         public UltraGridColumn Add(string key, string caption)
         {
+            _list.RemoveAll(x => x.Key == key);
             UltraGridColumn c = new UltraGridColumn(key) { Unbound = true };
             c.Header.Caption = caption;
             return Attach(c);
