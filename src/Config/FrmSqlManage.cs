@@ -840,25 +840,6 @@ namespace Core.Dev.ComponentLibrary.Config
                 MessageBox.Show("提交失败！");
                 return;
             }
-            // Drops the selected category from the flat table and the value list, so it can no
-            // longer be chosen.
-            foreach (DataRow drp in this._DtSqlTypeTable.Rows)
-            {
-                if (drp["SQLID"].ToString() == utn.Key)
-                {
-                    drp.Delete();
-                    this._DtSqlTypeTable.AcceptChanges();
-                    break;
-                }
-            }
-            foreach (ValueListItem vli in this._VLSQLTYPE.ValueListItems)
-            {
-                if (vli.DataValue.ToString() == utn.Key)
-                {
-                    this._VLSQLTYPE.ValueListItems.Remove(vli);
-                    break;
-                }
-            }
             MessageBox.Show("删除成功！");
         }
         /// <summary>
