@@ -41,16 +41,10 @@ namespace Infragistics.Win.UltraWinTree
         }
 
         /// <summary>The node with that key at any depth, or null.</summary>
-        public UltraTreeNode GetNodeByKey(string key) { return Find(base.Nodes, key); }
-
-        private static UltraTreeNode Find(TreeNodeCollection nodes, string key)
+        public UltraTreeNode GetNodeByKey(string key)
         {
-            foreach (TreeNode n in nodes)
-            {
-                UltraTreeNode found = n.Name == key ? (UltraTreeNode)n : Find(n.Nodes, key);
-                if (found != null) return found;
-            }
-            return null;
+            TreeNode[] found = base.Nodes.Find(key, true);
+            return found.Length == 0 ? null : (UltraTreeNode)found[0];
         }
 
         public void BeginInit() { }
